@@ -14,7 +14,6 @@ namespace ASP {
     using AjaxControlToolkit;
     using System.Drawing;
     using System.Web.Services;
-    using Farpoint = FarPoint.Web.Spread;
     
     
     public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHttpHandler {
@@ -409,6 +408,278 @@ namespace ASP {
             __ctrl.CssClass = "textbox btn2";
             __ctrl.Text = "Exit";
             __ctrl.Click += new System.EventHandler(this.btn_exit3_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlImageButton5() {
+            System.Web.UI.WebControls.ImageButton __ctrl;
+            this.ImageButton5 = __ctrl = new System.Web.UI.WebControls.ImageButton();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "ImageButton5";
+            __ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(40);
+            __ctrl.Height = System.Web.UI.WebControls.Unit.Pixel(40);
+            __ctrl.ImageUrl = "~/images/close.png";
+            __ctrl.Attributes.Add("Style", "height: 30px; width: 30px; position: absolute; margin-top: 30px; margin-left: 320px;");
+            __ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton5_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_pophead() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_pophead = __ctrl = new System.Web.UI.WebControls.Label();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "lbl_pophead";
+            __ctrl.Text = "Select Item";
+            __ctrl.CssClass = "fontstyleheader";
+            __ctrl.ForeColor = System.Drawing.Color.Green;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_itm_hdr() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_itm_hdr = __ctrl = new System.Web.UI.WebControls.Label();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "lbl_itm_hdr";
+            __ctrl.Text = "Item Header";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_itm_hdr() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            this.txt_itm_hdr = __ctrl = new System.Web.UI.WebControls.TextBox();
+            __ctrl.TemplateControl = this;
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "txt_itm_hdr";
+            __ctrl.CssClass = "textbox  txtheight3";
+            __ctrl.Text = "--Select--";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlcb_itm_hdr() {
+            System.Web.UI.WebControls.CheckBox __ctrl;
+            this.cb_itm_hdr = __ctrl = new System.Web.UI.WebControls.CheckBox();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "cb_itm_hdr";
+            __ctrl.Text = "Select All";
+            __ctrl.AutoPostBack = true;
+            __ctrl.CheckedChanged += new System.EventHandler(this.cb_itm_hdr_CheckedChange);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_itm_hdr() {
+            System.Web.UI.WebControls.CheckBoxList __ctrl;
+            this.cbl_itm_hdr = __ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "cbl_itm_hdr";
+            __ctrl.AutoPostBack = true;
+            __ctrl.SelectedIndexChanged += new System.EventHandler(this.cbl_itm_hdr_SelectedIndexChanged);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Panel __BuildControlpanel_itm_hdr() {
+            System.Web.UI.WebControls.Panel __ctrl;
+            this.panel_itm_hdr = __ctrl = new System.Web.UI.WebControls.Panel();
+            __ctrl.TemplateControl = this;
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "panel_itm_hdr";
+            __ctrl.CssClass = "multxtpanel";
+            __ctrl.Attributes.Add("style","height:200px;width:141px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            System.Web.UI.WebControls.CheckBox __ctrl1 = this.__BuildControlcb_itm_hdr();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            System.Web.UI.WebControls.CheckBoxList __ctrl2 = this.__BuildControlcbl_itm_hdr();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.PopupControlExtender __BuildControlpopext_itm_hdr() {
+            AjaxControlToolkit.PopupControlExtender __ctrl;
+            this.popext_itm_hdr = __ctrl = new AjaxControlToolkit.PopupControlExtender();
+            __ctrl.TemplateControl = this;
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "popext_itm_hdr";
+            __ctrl.TargetControlID = "txt_itm_hdr";
+            __ctrl.PopupControlID = "panel_itm_hdr";
+            __ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control500(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            System.Web.UI.WebControls.TextBox __ctrl1 = this.__BuildControltxt_itm_hdr();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            System.Web.UI.WebControls.Panel __ctrl2 = this.__BuildControlpanel_itm_hdr();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            AjaxControlToolkit.PopupControlExtender __ctrl3 = this.__BuildControlpopext_itm_hdr();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel26() {
+            System.Web.UI.UpdatePanel __ctrl;
+            this.UpdatePanel26 = __ctrl = new System.Web.UI.UpdatePanel();
+            __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control500));
+            __ctrl.ID = "UpdatePanel26";
+            System.Web.UI.Control __parentControl = this;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_subhdrname() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_subhdrname = __ctrl = new System.Web.UI.WebControls.Label();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "lbl_subhdrname";
+            __ctrl.Text = "Sub Header";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxt_subhdrname() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            this.txt_subhdrname = __ctrl = new System.Web.UI.WebControls.TextBox();
+            __ctrl.TemplateControl = this;
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "txt_subhdrname";
+            __ctrl.CssClass = "textbox  txtheight3";
+            __ctrl.Text = "--Select--";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlcb_subhdrname() {
+            System.Web.UI.WebControls.CheckBox __ctrl;
+            this.cb_subhdrname = __ctrl = new System.Web.UI.WebControls.CheckBox();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "cb_subhdrname";
+            __ctrl.Text = "Select All";
+            __ctrl.AutoPostBack = true;
+            __ctrl.CheckedChanged += new System.EventHandler(this.cb_subhdrname_CheckedChange);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_subhdrname() {
+            System.Web.UI.WebControls.CheckBoxList __ctrl;
+            this.cbl_subhdrname = __ctrl = new System.Web.UI.WebControls.CheckBoxList();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "cbl_subhdrname";
+            __ctrl.AutoPostBack = true;
+            __ctrl.SelectedIndexChanged += new System.EventHandler(this.cbl_subhdrname_SelectedIndexChanged);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Panel __BuildControlpanel_subhdrname() {
+            System.Web.UI.WebControls.Panel __ctrl;
+            this.panel_subhdrname = __ctrl = new System.Web.UI.WebControls.Panel();
+            __ctrl.TemplateControl = this;
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "panel_subhdrname";
+            __ctrl.CssClass = "multxtpanel";
+            __ctrl.Attributes.Add("style","height:200px;width:141px;");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            System.Web.UI.WebControls.CheckBox __ctrl1 = this.__BuildControlcb_subhdrname();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            System.Web.UI.WebControls.CheckBoxList __ctrl2 = this.__BuildControlcbl_subhdrname();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.PopupControlExtender __BuildControlpopext_subhdrname() {
+            AjaxControlToolkit.PopupControlExtender __ctrl;
+            this.popext_subhdrname = __ctrl = new AjaxControlToolkit.PopupControlExtender();
+            __ctrl.TemplateControl = this;
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "popext_subhdrname";
+            __ctrl.TargetControlID = "txt_subhdrname";
+            __ctrl.PopupControlID = "panel_subhdrname";
+            __ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control501(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            System.Web.UI.WebControls.TextBox __ctrl1 = this.__BuildControltxt_subhdrname();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            System.Web.UI.WebControls.Panel __ctrl2 = this.__BuildControlpanel_subhdrname();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            AjaxControlToolkit.PopupControlExtender __ctrl3 = this.__BuildControlpopext_subhdrname();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.UpdatePanel __BuildControlUpdatePanel27() {
+            System.Web.UI.UpdatePanel __ctrl;
+            this.UpdatePanel27 = __ctrl = new System.Web.UI.UpdatePanel();
+            __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control501));
+            __ctrl.ID = "UpdatePanel27";
+            System.Web.UI.Control __parentControl = this;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_itemname() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_itemname = __ctrl = new System.Web.UI.WebControls.Label();
+            System.Web.UI.Control __parentControl = this;
+            System.Web.UI.Page __page = this;
+            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ID = "lbl_itemname";
+            __ctrl.Text = "Item Name";
             return __ctrl;
         }
         

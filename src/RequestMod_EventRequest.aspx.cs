@@ -712,6 +712,1025 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.Button __BuildControlbtn_prsnt_studgo() {
+        
+        System.Web.UI.WebControls.Button @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Button();
+        
+        
+        this.btn_prsnt_studgo = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "btn_prsnt_studgo";
+        @__ctrl.Text = "Go";
+        @__ctrl.CssClass = "textbox btn1";
+        @__ctrl.Click += new System.EventHandler(this.btn_prsnt_studgo_Click);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.Label __BuildControl__control350() {
+        
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "lblsno";
+        @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control350);
+        
+        return @__ctrl;
+    }
+
+    public void __DataBinding__control350(object sender, System.EventArgs e) {
+        System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+        target.Text = System.Convert.ToString((Container.DataItemIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control349(System.Web.UI.Control @__ctrl) {
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.Label __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control350();
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control351(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.ForeColor = System.Drawing.Color.White;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control352(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Pixel);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.TemplateField __BuildControl__control348() {
+        
+        System.Web.UI.WebControls.TemplateField @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.TemplateField();
+        
+        @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control349), null);
+        @__ctrl.HeaderText = "S.No";
+        @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+        this.__BuildControl__control352(@__ctrl.ItemStyle);
+        this.__BuildControl__control351(@__ctrl.HeaderStyle);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.CheckBox __BuildControl__control355() {
+        
+        System.Web.UI.WebControls.CheckBox @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.CheckBox();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "chkboxSelectAll";
+        @__ctrl.AutoPostBack = true;
+        @__ctrl.CheckedChanged += new System.EventHandler(this.chkboxSelectAllstud2_CheckedChanged);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control354(System.Web.UI.Control @__ctrl) {
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.CheckBox __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control355();
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.CheckBox __BuildControl__control357() {
+        
+        System.Web.UI.WebControls.CheckBox @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.CheckBox();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "chkup3";
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control356(System.Web.UI.Control @__ctrl) {
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.CheckBox __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control357();
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control358(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Pixel);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control359(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.ForeColor = System.Drawing.Color.White;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.TemplateField __BuildControl__control353() {
+        
+        System.Web.UI.WebControls.TemplateField @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.TemplateField();
+        
+        @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control354));
+        @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control356), null);
+        @__ctrl.HeaderText = "Select";
+        @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+        this.__BuildControl__control358(@__ctrl.ItemStyle);
+        this.__BuildControl__control359(@__ctrl.HeaderStyle);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.Label __BuildControl__control362() {
+        
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "lbl_dept";
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(210, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control362);
+        
+        return @__ctrl;
+    }
+
+    public void __DataBinding__control362(object sender, System.EventArgs e) {
+        System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+        target.Text = System.Convert.ToString(this.Eval("Dept_Name"), System.Globalization.CultureInfo.CurrentCulture);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control361(System.Web.UI.Control @__ctrl) {
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.Label __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control362();
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control363(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(180, System.Web.UI.WebControls.UnitType.Pixel);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control364(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.ForeColor = System.Drawing.Color.White;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.TemplateField __BuildControl__control360() {
+        
+        System.Web.UI.WebControls.TemplateField @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.TemplateField();
+        
+        @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control361), null);
+        @__ctrl.HeaderText = "Department";
+        @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+        this.__BuildControl__control363(@__ctrl.ItemStyle);
+        this.__BuildControl__control364(@__ctrl.HeaderStyle);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.Label __BuildControl__control367() {
+        
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "lblrollno";
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(80, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control367);
+        
+        return @__ctrl;
+    }
+
+    public void __DataBinding__control367(object sender, System.EventArgs e) {
+        System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+        target.Text = System.Convert.ToString(this.Eval("Roll_No"), System.Globalization.CultureInfo.CurrentCulture);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.Label __BuildControl__control368() {
+        
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "lblgatepass";
+        @__ctrl.Visible = false;
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control366(System.Web.UI.Control @__ctrl) {
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.Label __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control367();
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.Label __ctrl2;
+
+        __ctrl2 = this.__BuildControl__control368();
+        @__parser.AddParsedSubObject(__ctrl2);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control369(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(80, System.Web.UI.WebControls.UnitType.Pixel);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control370(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.ForeColor = System.Drawing.Color.White;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.TemplateField __BuildControl__control365() {
+        
+        System.Web.UI.WebControls.TemplateField @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.TemplateField();
+        
+        @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control366), null);
+        @__ctrl.HeaderText = "Roll No";
+        @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+        this.__BuildControl__control369(@__ctrl.ItemStyle);
+        this.__BuildControl__control370(@__ctrl.HeaderStyle);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.Label __BuildControl__control373() {
+        
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "lblreg";
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(210, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control373);
+        
+        return @__ctrl;
+    }
+
+    public void __DataBinding__control373(object sender, System.EventArgs e) {
+        System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+        target.Text = System.Convert.ToString(this.Eval("Stud_Name"), System.Globalization.CultureInfo.CurrentCulture);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.Label __BuildControl__control374() {
+        
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        
+        
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "lblappno";
+        @__ctrl.Visible = false;
+        @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control374);
+        
+        return @__ctrl;
+    }
+
+    public void __DataBinding__control374(object sender, System.EventArgs e) {
+        System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+        target.Text = System.Convert.ToString(this.Eval("app_no"), System.Globalization.CultureInfo.CurrentCulture);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control372(System.Web.UI.Control @__ctrl) {
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.Label __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control373();
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+        System.Web.UI.WebControls.Label __ctrl2;
+
+        __ctrl2 = this.__BuildControl__control374();
+        @__parser.AddParsedSubObject(__ctrl2);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control375(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(180, System.Web.UI.WebControls.UnitType.Pixel);
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control376(System.Web.UI.WebControls.TableItemStyle @__ctrl) {
+        @__ctrl.ForeColor = System.Drawing.Color.White;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.TemplateField __BuildControl__control371() {
+        
+        System.Web.UI.WebControls.TemplateField @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.TemplateField();
+        
+        @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control372), null);
+        @__ctrl.HeaderText = "Student Name";
+        @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+        this.__BuildControl__control375(@__ctrl.ItemStyle);
+        this.__BuildControl__control376(@__ctrl.HeaderStyle);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control347(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+        
+        System.Web.UI.WebControls.TemplateField __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control348();
+        @__ctrl.Add(__ctrl1);
+        
+        System.Web.UI.WebControls.TemplateField __ctrl2;
+
+        __ctrl2 = this.__BuildControl__control353();
+        @__ctrl.Add(__ctrl2);
+        
+        System.Web.UI.WebControls.TemplateField __ctrl3;
+
+        __ctrl3 = this.__BuildControl__control360();
+        @__ctrl.Add(__ctrl3);
+        
+        System.Web.UI.WebControls.TemplateField __ctrl4;
+
+        __ctrl4 = this.__BuildControl__control365();
+        @__ctrl.Add(__ctrl4);
+        
+        System.Web.UI.WebControls.TemplateField __ctrl5;
+
+        __ctrl5 = this.__BuildControl__control371();
+        @__ctrl.Add(__ctrl5);
+        
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.GridView __BuildControlGridView13() {
+        
+        System.Web.UI.WebControls.GridView @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.GridView();
+        
+        
+        this.GridView13 = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "GridView13";
+        @__ctrl.CellPadding = 4;
+        @__ctrl.AutoGenerateColumns = false;
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(860, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.AllowPaging = true;
+        this.__BuildControl__control347(@__ctrl.Columns);
+        @__ctrl.DataBound += new System.EventHandler(this.GridView13_OnDataBound);
+        @__ctrl.PageIndexChanging += new System.Web.UI.WebControls.GridViewPageEventHandler(this.GridView13_PageIndexChanging);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_prsnt_stud() {
+        
+        System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+        @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+        
+        
+        this.div_prsnt_stud = @__ctrl;
+        @__ctrl.ID = "div_prsnt_stud";
+        @__ctrl.Visible = false;
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                
+                            <table class=""maintablestyle"">
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl0;
+
+        __ctrl0 = this.__BuildControllbl_prsntbatch();
+        this.lbl_prsntbatch = __ctrl0;
+        @__parser.AddParsedSubObject(__ctrl0);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.DropDownList __ctrl1;
+
+        __ctrl1 = this.__BuildControlddl_prsnt_batch();
+        this.ddl_prsnt_batch = __ctrl1;
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl2;
+
+        __ctrl2 = this.__BuildControllbl_prsnt_deg();
+        this.lbl_prsnt_deg = __ctrl2;
+        @__parser.AddParsedSubObject(__ctrl2);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.UpdatePanel __ctrl3;
+
+        __ctrl3 = this.__BuildControlUpdatePanel6();
+        this.UpdatePanel6 = __ctrl3;
+        @__parser.AddParsedSubObject(__ctrl3);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl4;
+
+        __ctrl4 = this.__BuildControllb_prsnt_branch();
+        this.lb_prsnt_branch = __ctrl4;
+        @__parser.AddParsedSubObject(__ctrl4);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl5;
+
+        __ctrl5 = this.__BuildControltxt_prsnt_branch();
+        this.txt_prsnt_branch = __ctrl5;
+        @__parser.AddParsedSubObject(__ctrl5);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        System.Web.UI.WebControls.Panel __ctrl6;
+
+        __ctrl6 = this.__BuildControlPanel3();
+        this.Panel3 = __ctrl6;
+        @__parser.AddParsedSubObject(__ctrl6);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.PopupControlExtender __ctrl7;
+
+        __ctrl7 = this.__BuildControlPopupControlExtender3();
+        this.PopupControlExtender3 = __ctrl7;
+        @__parser.AddParsedSubObject(__ctrl7);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Button __ctrl8;
+
+        __ctrl8 = this.__BuildControlbtn_prsnt_studgo();
+        this.btn_prsnt_studgo = __ctrl8;
+        @__parser.AddParsedSubObject(__ctrl8);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                            </table>
+                            <br />
+                            <center>
+                             <div style=""height: 448px;  overflow: auto; margin-left:-6px"" width=""900px"">
+                                "));
+        System.Web.UI.WebControls.GridView __ctrl9;
+
+        __ctrl9 = this.__BuildControlGridView13();
+        this.GridView13 = __ctrl9;
+        @__parser.AddParsedSubObject(__ctrl9);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                            </div>
+                            </center>
+                            <br />
+                        "));
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control377(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+        
+        System.Web.UI.WebControls.TemplateField __ctrl1;
+
+        __ctrl1 = this.__BuildControl__control378();
+        @__ctrl.Add(__ctrl1);
+        
+        System.Web.UI.WebControls.TemplateField __ctrl2;
+
+        __ctrl2 = this.__BuildControl__control382();
+        @__ctrl.Add(__ctrl2);
+        
+        System.Web.UI.WebControls.TemplateField __ctrl3;
+
+        __ctrl3 = this.__BuildControl__control385();
+        @__ctrl.Add(__ctrl3);
+        
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.GridView __BuildControlGridView10() {
+        
+        System.Web.UI.WebControls.GridView @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.GridView();
+        
+        
+        this.GridView10 = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ID = "GridView10";
+        @__ctrl.AutoGenerateColumns = false;
+        this.__BuildControl__control377(@__ctrl.Columns);
+        
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_prsnt_otherss() {
+        
+        System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+        @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+        
+        
+        this.div_prsnt_otherss = @__ctrl;
+        @__ctrl.ID = "div_prsnt_otherss";
+        @__ctrl.Visible = false;
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                            
+                            <table>
+                             
+                                 <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl0;
+
+        __ctrl0 = this.__BuildControllbl_othr_pname();
+        this.lbl_othr_pname = __ctrl0;
+        @__parser.AddParsedSubObject(__ctrl0);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl1;
+
+        __ctrl1 = this.__BuildControltxt_othr_pname();
+        this.txt_othr_pname = __ctrl1;
+        @__parser.AddParsedSubObject(__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl2;
+
+        __ctrl2 = this.__BuildControlflt_oth_pname();
+        this.flt_oth_pname = __ctrl2;
+        @__parser.AddParsedSubObject(__ctrl2);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.AutoCompleteExtender __ctrl3;
+
+        __ctrl3 = this.__BuildControlAutoCompleteExtender17();
+        this.AutoCompleteExtender17 = __ctrl3;
+        @__parser.AddParsedSubObject(__ctrl3);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl4;
+
+        __ctrl4 = this.__BuildControllbl_othr_name();
+        this.lbl_othr_name = __ctrl4;
+        @__parser.AddParsedSubObject(__ctrl4);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl5;
+
+        __ctrl5 = this.__BuildControltxt_othr_name();
+        this.txt_othr_name = __ctrl5;
+        @__parser.AddParsedSubObject(__ctrl5);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl6;
+
+        __ctrl6 = this.__BuildControlflt_oth_name();
+        this.flt_oth_name = __ctrl6;
+        @__parser.AddParsedSubObject(__ctrl6);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.AutoCompleteExtender __ctrl7;
+
+        __ctrl7 = this.__BuildControlAutoCompleteExtender16();
+        this.AutoCompleteExtender16 = __ctrl7;
+        @__parser.AddParsedSubObject(__ctrl7);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl8;
+
+        __ctrl8 = this.__BuildControllbl_othr_add();
+        this.lbl_othr_add = __ctrl8;
+        @__parser.AddParsedSubObject(__ctrl8);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl9;
+
+        __ctrl9 = this.__BuildControltxt_othr_add();
+        this.txt_othr_add = __ctrl9;
+        @__parser.AddParsedSubObject(__ctrl9);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl10;
+
+        __ctrl10 = this.__BuildControlFilteredTextBoxExtender95();
+        this.FilteredTextBoxExtender95 = __ctrl10;
+        @__parser.AddParsedSubObject(__ctrl10);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl11;
+
+        __ctrl11 = this.__BuildControllbl_othr_str();
+        this.lbl_othr_str = __ctrl11;
+        @__parser.AddParsedSubObject(__ctrl11);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl12;
+
+        __ctrl12 = this.__BuildControltxt_othr_str();
+        this.txt_othr_str = __ctrl12;
+        @__parser.AddParsedSubObject(__ctrl12);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl13;
+
+        __ctrl13 = this.__BuildControlFilteredTextBoxExtender96();
+        this.FilteredTextBoxExtender96 = __ctrl13;
+        @__parser.AddParsedSubObject(__ctrl13);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl14;
+
+        __ctrl14 = this.__BuildControllbl_othr_city();
+        this.lbl_othr_city = __ctrl14;
+        @__parser.AddParsedSubObject(__ctrl14);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl15;
+
+        __ctrl15 = this.__BuildControltxt_othr_city();
+        this.txt_othr_city = __ctrl15;
+        @__parser.AddParsedSubObject(__ctrl15);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl16;
+
+        __ctrl16 = this.__BuildControlFilteredTextBoxExtender97();
+        this.FilteredTextBoxExtender97 = __ctrl16;
+        @__parser.AddParsedSubObject(__ctrl16);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl17;
+
+        __ctrl17 = this.__BuildControllbl_ot_pin();
+        this.lbl_ot_pin = __ctrl17;
+        @__parser.AddParsedSubObject(__ctrl17);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl18;
+
+        __ctrl18 = this.__BuildControltxt_othr_pin();
+        this.txt_othr_pin = __ctrl18;
+        @__parser.AddParsedSubObject(__ctrl18);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl19;
+
+        __ctrl19 = this.__BuildControlFilteredTextBoxExtender81();
+        this.FilteredTextBoxExtender81 = __ctrl19;
+        @__parser.AddParsedSubObject(__ctrl19);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl20;
+
+        __ctrl20 = this.__BuildControllbl_othr_state();
+        this.lbl_othr_state = __ctrl20;
+        @__parser.AddParsedSubObject(__ctrl20);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl21;
+
+        __ctrl21 = this.__BuildControltxt_othr_state();
+        this.txt_othr_state = __ctrl21;
+        @__parser.AddParsedSubObject(__ctrl21);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl22;
+
+        __ctrl22 = this.__BuildControlFilteredTextBoxExtender98();
+        this.FilteredTextBoxExtender98 = __ctrl22;
+        @__parser.AddParsedSubObject(__ctrl22);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.AutoCompleteExtender __ctrl23;
+
+        __ctrl23 = this.__BuildControlAutoCompleteExtender12();
+        this.AutoCompleteExtender12 = __ctrl23;
+        @__parser.AddParsedSubObject(__ctrl23);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl24;
+
+        __ctrl24 = this.__BuildControllbl_othr_county();
+        this.lbl_othr_county = __ctrl24;
+        @__parser.AddParsedSubObject(__ctrl24);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl25;
+
+        __ctrl25 = this.__BuildControltxt_othr_county();
+        this.txt_othr_county = __ctrl25;
+        @__parser.AddParsedSubObject(__ctrl25);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl26;
+
+        __ctrl26 = this.__BuildControlFilteredTextBoxExtender99();
+        this.FilteredTextBoxExtender99 = __ctrl26;
+        @__parser.AddParsedSubObject(__ctrl26);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.AutoCompleteExtender __ctrl27;
+
+        __ctrl27 = this.__BuildControlAutoCompleteExtender13();
+        this.AutoCompleteExtender13 = __ctrl27;
+        @__parser.AddParsedSubObject(__ctrl27);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl28;
+
+        __ctrl28 = this.__BuildControllbl_othr_ph();
+        this.lbl_othr_ph = __ctrl28;
+        @__parser.AddParsedSubObject(__ctrl28);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl29;
+
+        __ctrl29 = this.__BuildControltxt_othr_ph();
+        this.txt_othr_ph = __ctrl29;
+        @__parser.AddParsedSubObject(__ctrl29);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+        AjaxControlToolkit.FilteredTextBoxExtender __ctrl30;
+
+        __ctrl30 = this.__BuildControlflt_phn();
+        this.flt_phn = __ctrl30;
+        @__parser.AddParsedSubObject(__ctrl30);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                </tr>
+                                <tr>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.Label __ctrl31;
+
+        __ctrl31 = this.__BuildControllbl_othr_mail();
+        this.lbl_othr_mail = __ctrl31;
+        @__parser.AddParsedSubObject(__ctrl31);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    <td>
+                                        "));
+        System.Web.UI.WebControls.TextBox __ctrl32;
+
+        __ctrl32 = this.__BuildControltxt_othr_mail();
+        this.txt_othr_mail = __ctrl32;
+        @__parser.AddParsedSubObject(__ctrl32);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                    </td>
+                                    </tr>
+                                    <tr>
+                  <td>
+                                    "));
+        System.Web.UI.WebControls.Label __ctrl33;
+
+        __ctrl33 = this.__BuildControllbl_prsnt_ind_atch();
+        this.lbl_prsnt_ind_atch = __ctrl33;
+        @__parser.AddParsedSubObject(__ctrl33);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                </td>
+                                <td>
+                                    "));
+        System.Web.UI.WebControls.FileUpload __ctrl34;
+
+        __ctrl34 = this.__BuildControlFileUpload_prsnt_ind_atch();
+        this.FileUpload_prsnt_ind_atch = __ctrl34;
+        @__parser.AddParsedSubObject(__ctrl34);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        </td>
+                                      
+                                    <td>"));
+        System.Web.UI.WebControls.Button __ctrl35;
+
+        __ctrl35 = this.__BuildControlbtn_add_prsn_indi();
+        this.btn_add_prsn_indi = __ctrl35;
+        @__parser.AddParsedSubObject(__ctrl35);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"</td>
+                                  </tr>
+                                  <tr><td colspan=""2"">"));
+        System.Web.UI.WebControls.Label __ctrl36;
+
+        __ctrl36 = this.__BuildControllbl_emptyerror3();
+        this.lbl_emptyerror3 = __ctrl36;
+        @__parser.AddParsedSubObject(__ctrl36);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"</td></tr>
+                            </table>
+                       
+                         <div style=""width: 810px; height: 180px; overflow: auto;"">
+                        "));
+        System.Web.UI.WebControls.GridView __ctrl37;
+
+        __ctrl37 = this.__BuildControlGridView10();
+        this.GridView10 = __ctrl37;
+        @__parser.AddParsedSubObject(__ctrl37);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                    </div>
+                            <br />
+                        "));
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpop_add_staff_stud_othr1() {
         
         System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;

@@ -1,9 +1,8 @@
 #pragma warning disable 1591
 
-namespace ASP {
     
     
-    public partial class requestmod_eventrequest_aspx {
+    public partial class EventRequest {
         
         /// <summary>
         /// popcm control.
@@ -635,4 +634,3 @@ namespace ASP {
         /// </remarks>
         protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender3;
     }
-}

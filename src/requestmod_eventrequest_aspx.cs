@@ -8,6 +8,7 @@ namespace ASP
     {
         const string NextCell = "\r\n                                    </td>\r\n                                    <td>\r\n                                        ";
         const string NextRow = "\r\n                                    </td>\r\n                                </tr>\r\n                                <tr>\r\n                                    <td>\r\n                                        ";
+        const string StaffNextCell = "\r\n                                </td>\r\n                                <td>\r\n                                    ";
 
         static LiteralControl Markup(string text)
         {
@@ -103,6 +104,609 @@ namespace ASP
             return div;
         }
 
+        private Label __BuildControlLabel27()
+        {
+            Label label = new Label();
+            Label27 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label27";
+            label.Text = "Company Name";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox1()
+        {
+            TextBox box = new TextBox();
+            TextBox1 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox1";
+            box.Attributes["onkeyup"] = "myFunCaps(this.id)";
+            box.Attributes["onfocus"] = "return myFunction(this)";
+            box.CssClass = "textboxchng txtheight5 textbox1";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender66()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender66 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender66";
+            extender.TargetControlID = "TextBox1";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            extender.ValidChars = " .";
+            return extender;
+        }
+
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender22()
+        {
+            AjaxControlToolkit.AutoCompleteExtender extender = new AjaxControlToolkit.AutoCompleteExtender();
+            AutoCompleteExtender22 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "AutoCompleteExtender22";
+            extender.DelimiterCharacters = "";
+            extender.Enabled = true;
+            extender.ServiceMethod = "getcompnameprst";
+            extender.MinimumPrefixLength = 0;
+            extender.CompletionInterval = 100;
+            extender.EnableCaching = false;
+            extender.CompletionSetCount = 10;
+            extender.ServicePath = "";
+            extender.TargetControlID = "TextBox1";
+            extender.CompletionListCssClass = "autocomplete_completionListElement";
+            extender.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            extender.CompletionListItemCssClass = "panelbackground";
+            return extender;
+        }
+
+        private Label __BuildControlLabel28()
+        {
+            Label label = new Label();
+            Label28 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label28";
+            label.Text = "Person Name";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox2()
+        {
+            TextBox box = new TextBox();
+            TextBox2 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox2";
+            box.Attributes["onkeyup"] = "myFunCaps(this.id)";
+            box.CssClass = "textboxchng txtheight5 textbox1";
+            box.Attributes["onfocus"] = "return myFunction(this)";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender67()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender67 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender67";
+            extender.TargetControlID = "TextBox2";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            extender.ValidChars = " .";
+            return extender;
+        }
+
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender23()
+        {
+            AjaxControlToolkit.AutoCompleteExtender extender = new AjaxControlToolkit.AutoCompleteExtender();
+            AutoCompleteExtender23 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "AutoCompleteExtender23";
+            extender.DelimiterCharacters = "";
+            extender.Enabled = true;
+            extender.ServiceMethod = "getotherpername";
+            extender.MinimumPrefixLength = 0;
+            extender.CompletionInterval = 100;
+            extender.EnableCaching = false;
+            extender.CompletionSetCount = 10;
+            extender.ServicePath = "";
+            extender.TargetControlID = "TextBox2";
+            extender.CompletionListCssClass = "autocomplete_completionListElement";
+            extender.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            extender.CompletionListItemCssClass = "panelbackground";
+            return extender;
+        }
+
+        private Label __BuildControlLabel30()
+        {
+            Label label = new Label();
+            Label30 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label30";
+            label.Text = "Address";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox3()
+        {
+            TextBox box = new TextBox();
+            TextBox3 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox3";
+            box.Attributes["onkeyup"] = "myFunCaps(this.id)";
+            box.CssClass = "textboxchng txtheight5  textbox1";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender68()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender68 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender68";
+            extender.TargetControlID = "TextBox3";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            extender.ValidChars = ", ";
+            return extender;
+        }
+
+        private Label __BuildControlLabel35()
+        {
+            Label label = new Label();
+            Label35 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label35";
+            label.Text = "Street";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox4()
+        {
+            TextBox box = new TextBox();
+            TextBox4 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox4";
+            box.Attributes["onkeyup"] = "myFunCaps(this.id)";
+            box.CssClass = "textboxchng  textbox1";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender69()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender69 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender69";
+            extender.TargetControlID = "TextBox4";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            extender.ValidChars = ", /";
+            return extender;
+        }
+
+        private Label __BuildControlLabel36()
+        {
+            Label label = new Label();
+            Label36 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label36";
+            label.Text = "City";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox8()
+        {
+            TextBox box = new TextBox();
+            TextBox8 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox8";
+            box.Attributes["onkeyup"] = "myFunCaps(this.id)";
+            box.CssClass = "textboxchng  textbox1";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender70()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender70 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender70";
+            extender.TargetControlID = "TextBox8";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            extender.ValidChars = "";
+            return extender;
+        }
+
+        private Label __BuildControlLabel37()
+        {
+            Label label = new Label();
+            Label37 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label37";
+            label.Text = "Pin Code";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox9()
+        {
+            TextBox box = new TextBox();
+            TextBox9 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox9";
+            box.MaxLength = 6;
+            box.CssClass = "textboxchng  textbox1";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender71()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender71 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender71";
+            extender.TargetControlID = "TextBox9";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
+            extender.ValidChars = "";
+            return extender;
+        }
+
+        private Label __BuildControlLabel38()
+        {
+            Label label = new Label();
+            Label38 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label38";
+            label.Text = "State";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox10()
+        {
+            TextBox box = new TextBox();
+            TextBox10 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox10";
+            box.Attributes["onkeyup"] = "myFunCaps(this.id)";
+            box.CssClass = "textboxchng  textbox1";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender72()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender72 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender72";
+            extender.TargetControlID = "TextBox10";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            extender.ValidChars = "";
+            return extender;
+        }
+
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender24()
+        {
+            AjaxControlToolkit.AutoCompleteExtender extender = new AjaxControlToolkit.AutoCompleteExtender();
+            AutoCompleteExtender24 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "AutoCompleteExtender24";
+            extender.DelimiterCharacters = "";
+            extender.Enabled = true;
+            extender.ServiceMethod = "Getstate";
+            extender.MinimumPrefixLength = 0;
+            extender.CompletionInterval = 100;
+            extender.EnableCaching = false;
+            extender.CompletionSetCount = 10;
+            extender.ServicePath = "";
+            extender.TargetControlID = "TextBox10";
+            extender.CompletionListCssClass = "autocomplete_completionListElement";
+            extender.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            extender.CompletionListItemCssClass = "panelbackground";
+            return extender;
+        }
+
+        private Label __BuildControlLabel39()
+        {
+            Label label = new Label();
+            Label39 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label39";
+            label.Text = "Country";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox11()
+        {
+            TextBox box = new TextBox();
+            TextBox11 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox11";
+            box.CssClass = "textboxchng  textbox1";
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender73()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender73 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender73";
+            extender.TargetControlID = "TextBox11";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            extender.ValidChars = "";
+            return extender;
+        }
+
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender25()
+        {
+            AjaxControlToolkit.AutoCompleteExtender extender = new AjaxControlToolkit.AutoCompleteExtender();
+            AutoCompleteExtender25 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "AutoCompleteExtender25";
+            extender.DelimiterCharacters = "";
+            extender.Enabled = true;
+            extender.ServiceMethod = "getcountry";
+            extender.MinimumPrefixLength = 0;
+            extender.CompletionInterval = 100;
+            extender.EnableCaching = false;
+            extender.CompletionSetCount = 10;
+            extender.ServicePath = "";
+            extender.TargetControlID = "TextBox11";
+            extender.CompletionListCssClass = "autocomplete_completionListElement";
+            extender.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+            extender.CompletionListItemCssClass = "panelbackground";
+            return extender;
+        }
+
+        private Label __BuildControlLabel42()
+        {
+            Label label = new Label();
+            Label42 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label42";
+            label.Text = "Phone No";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox12()
+        {
+            TextBox box = new TextBox();
+            TextBox12 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox12";
+            box.CssClass = "textboxchng  textbox1";
+            box.MaxLength = 13;
+            return box;
+        }
+
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender74()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender extender = new AjaxControlToolkit.FilteredTextBoxExtender();
+            FilteredTextBoxExtender74 = extender;
+            extender.ApplyStyleSheetSkin(this);
+            extender.ID = "FilteredTextBoxExtender74";
+            extender.TargetControlID = "TextBox12";
+            extender.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
+            extender.ValidChars = "+ ";
+            return extender;
+        }
+
+        private Label __BuildControlLabel43()
+        {
+            Label label = new Label();
+            Label43 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "Label43";
+            label.Text = "Mail ID";
+            return label;
+        }
+
+        private TextBox __BuildControlTextBox13()
+        {
+            TextBox box = new TextBox();
+            TextBox13 = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "TextBox13";
+            box.Attributes["onfocus"] = "return myFunction(this)";
+            box.Attributes["onblur"] = "return checkEmail(this)";
+            box.CssClass = "textboxchng txtheight5 textbox1";
+            return box;
+        }
+
+        private Label __BuildControllbl_part_comp_attch()
+        {
+            Label label = new Label();
+            lbl_part_comp_attch = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lbl_part_comp_attch";
+            label.Text = "Attachments";
+            return label;
+        }
+
+        private FileUpload __BuildControlFileUpload_part_comp_attch()
+        {
+            FileUpload fu = new FileUpload();
+            FileUpload_part_comp_attch = fu;
+            fu.ApplyStyleSheetSkin(this);
+            fu.ID = "FileUpload_part_comp_attch";
+            fu.Font.Bold = true;
+            fu.Font.Names = new string[] { "Book Antiqua" };
+            fu.Font.Size = FontUnit.Medium;
+            return fu;
+        }
+
+        private Button __BuildControlbtn_addcompanydetails()
+        {
+            Button button = new Button();
+            btn_addcompanydetails = button;
+            button.ApplyStyleSheetSkin(this);
+            button.ID = "btn_addcompanydetails";
+            button.Text = "Add";
+            button.CssClass = "btn1 textbox textbox1";
+            button.Click += btn_addcompanydetails_Click;
+            return button;
+        }
+
+        private Label __BuildControllbl_emptyerror2()
+        {
+            Label label = new Label();
+            lbl_emptyerror2 = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lbl_emptyerror2";
+            label.Visible = false;
+            label.ForeColor = System.Drawing.Color.Red;
+            return label;
+        }
+
+        private TemplateField BuildGridView8Column(string headerText, BuildTemplateMethod itemTemplate)
+        {
+            TemplateField field = new TemplateField();
+            field.ItemTemplate = new CompiledBindableTemplateBuilder(itemTemplate, null);
+            field.HeaderText = headerText;
+            field.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            return field;
+        }
+
+        private TextBox BuildGridView8TextBox(string id, string cssClass, string dataField)
+        {
+            TextBox box = new TextBox();
+            box.TemplateControl = this;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = id;
+            box.ReadOnly = true;
+            box.CssClass = cssClass;
+            box.DataBinding += delegate { box.Text = System.Convert.ToString(Eval(dataField), System.Globalization.CultureInfo.CurrentCulture); };
+            return box;
+        }
+
+        private void AddGridView8TextBox(Control container, string id, string cssClass, string dataField)
+        {
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+            content.AddParsedSubObject(BuildGridView8TextBox(id, cssClass, dataField));
+            content.AddParsedSubObject(Markup("\r\n                                    "));
+        }
+
+        private void BuildGridView8SnoTemplate(Control container)
+        {
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+            content.AddParsedSubObject(__BuildControl__control13());
+            content.AddParsedSubObject(Markup("\r\n                                    "));
+        }
+
+        private void BuildGridView8CompanyTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txtactname", "textbox txtheight4", "Dummy");
+        }
+
+        private void BuildGridView8PersonTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_per", "textbox txtheight5", "Dummy1");
+        }
+
+        private void BuildGridView8AddressTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_add", "textbox txtheight", "Dummy2");
+        }
+
+        private void BuildGridView8StreetTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_st", "textbox txtheight", "Dummy3");
+        }
+
+        private void BuildGridView8CityTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_city", "textbox txtheight3", "Dummy4");
+        }
+
+        private void BuildGridView8PinTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_pin", "textbox txtheight", "Dummy5");
+        }
+
+        private void BuildGridView8StateTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_state", "textbox txtheight", "Dummy6");
+        }
+
+        private void BuildGridView8CountryTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_country", "textbox txtheight", "Dummy7");
+        }
+
+        private void BuildGridView8PhoneTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_phn", "textbox txtheight", "Dummy8");
+        }
+
+        private void BuildGridView8MailTemplate(Control container)
+        {
+            AddGridView8TextBox(container, "txt_mail", "textbox txtheight5", "Dummy9");
+        }
+
+        private void BuildGridView8AttachmentTemplate(Control container)
+        {
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+            content.AddParsedSubObject(BuildGridView8TextBox("txt_attch", "textbox txtheight5", "Dummy10"));
+            content.AddParsedSubObject(Markup("\r\n                                    "));
+            TextBox extension = BuildGridView8TextBox("txt_e", "textbox txtheight5", "Dummy11");
+            extension.ReadOnly = false;
+            extension.Visible = false;
+            content.AddParsedSubObject(extension);
+            content.AddParsedSubObject(Markup("\r\n                                           "));
+            TextBox document = BuildGridView8TextBox("txt_dt", "textbox txtheight5", "Dummy12");
+            document.ReadOnly = false;
+            document.Visible = false;
+            content.AddParsedSubObject(document);
+            content.AddParsedSubObject(Markup("\r\n                                    "));
+        }
+
+        private void BuildGridView8Columns(DataControlFieldCollection columns)
+        {
+            TemplateField sno = BuildGridView8Column("S.No", new BuildTemplateMethod(BuildGridView8SnoTemplate));
+            sno.HeaderStyle.HorizontalAlign = HorizontalAlign.Right;
+            sno.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
+            columns.Add(sno);
+            TemplateField company = BuildGridView8Column("Company Name", new BuildTemplateMethod(BuildGridView8CompanyTemplate));
+            company.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
+            columns.Add(company);
+            columns.Add(BuildGridView8Column("Person Name", new BuildTemplateMethod(BuildGridView8PersonTemplate)));
+            columns.Add(BuildGridView8Column("Address", new BuildTemplateMethod(BuildGridView8AddressTemplate)));
+            columns.Add(BuildGridView8Column("Street", new BuildTemplateMethod(BuildGridView8StreetTemplate)));
+            columns.Add(BuildGridView8Column("City", new BuildTemplateMethod(BuildGridView8CityTemplate)));
+            columns.Add(BuildGridView8Column("Pin Code", new BuildTemplateMethod(BuildGridView8PinTemplate)));
+            columns.Add(BuildGridView8Column("State", new BuildTemplateMethod(BuildGridView8StateTemplate)));
+            columns.Add(BuildGridView8Column("Country", new BuildTemplateMethod(BuildGridView8CountryTemplate)));
+            columns.Add(BuildGridView8Column("Phone No", new BuildTemplateMethod(BuildGridView8PhoneTemplate)));
+            columns.Add(BuildGridView8Column("Mail Id", new BuildTemplateMethod(BuildGridView8MailTemplate)));
+            columns.Add(BuildGridView8Column("Attachment", new BuildTemplateMethod(BuildGridView8AttachmentTemplate)));
+            CommandField delete = new CommandField();
+            delete.HeaderText = "Delete";
+            delete.ShowDeleteButton = true;
+            columns.Add(delete);
+        }
+
+        private GridView __BuildControlGridView8()
+        {
+            GridView grid = new GridView();
+            GridView8 = grid;
+            grid.ApplyStyleSheetSkin(this);
+            grid.ID = "GridView8";
+            grid.AutoGenerateColumns = false;
+            BuildGridView8Columns(grid.Columns);
+            grid.RowDeleting += OnRowDeleting_GridView8;
+            return grid;
+        }
+
+        private Button __BuildControlButton2()
+        {
+            Button button = new Button();
+            Button2 = button;
+            button.ApplyStyleSheetSkin(this);
+            button.ID = "Button2";
+            button.Text = "Ok";
+            button.CssClass = "btn1 textbox textbox1";
+            button.Visible = false;
+            return button;
+        }
+
         private Button __BuildControlbtn_go_staff()
         {
             Button button = new Button();
@@ -145,6 +749,179 @@ namespace ASP
             content.AddParsedSubObject(__BuildControlbtn_go_staff());
             content.AddParsedSubObject(Markup("</center>\r\n                        \r\n                        </div>\r\n      \r\n                  "));
             return div;
+        }
+
+        private HtmlGenericControl __BuildControlpopup_selectstaff()
+        {
+            HtmlGenericControl div = new HtmlGenericControl("div");
+            popup_selectstaff = div;
+            div.ID = "popup_selectstaff";
+            div.Visible = false;
+            IParserAccessor content = div;
+            content.AddParsedSubObject(Markup("\r\n                      \r\n                        <table class=\"maintablestyle\">\r\n                            <tr>\r\n                                <td>\r\n                                    "));
+            content.AddParsedSubObject(__BuildControllbl_poupcollege());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControlddl_poupcollege());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControllbl_poupdept());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControlUpdatePanel19());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControllbl_popupstafftype());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControlUpdatePanel20());
+            content.AddParsedSubObject(Markup("\r\n                                </td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>\r\n                                    "));
+            content.AddParsedSubObject(__BuildControllbl_popdesign());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControlUpdatePanel21());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControllbl_popstaffby());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControlddl_popstaffby());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControltxt_popstaffby());
+            content.AddParsedSubObject(Markup(StaffNextCell));
+            content.AddParsedSubObject(__BuildControlbtn_staff_go11());
+            content.AddParsedSubObject(Markup("\r\n                                </td>\r\n                            </tr>\r\n                        </table>\r\n                        <br />\r\n                        <center>\r\n                            <div style=\"height: 468px; width: 890px; overflow: auto;\">\r\n                                "));
+            content.AddParsedSubObject(__BuildControlGridView5());
+            content.AddParsedSubObject(Markup("\r\n                            </div>\r\n                        </center>\r\n                        <br />\r\n                    "));
+            return div;
+        }
+
+        private DropDownList __BuildControlddl_popstaffby()
+        {
+            DropDownList list = new DropDownList();
+            ddl_popstaffby = list;
+            list.ApplyStyleSheetSkin(this);
+            list.ID = "ddl_popstaffby";
+            list.CssClass = "ddlheight2 textbox textbox1";
+            list.Visible = false;
+            list.Items.Add(new ListItem("Staff Name", "0"));
+            list.Items.Add(new ListItem("Staff Code", "1"));
+            return list;
+        }
+
+        private TextBox __BuildControltxt_popstaffby()
+        {
+            TextBox box = new TextBox();
+            txt_popstaffby = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "txt_popstaffby";
+            box.CssClass = "textbox txtheight2";
+            box.Visible = false;
+            return box;
+        }
+
+        private TemplateField BuildGridView5Column(string headerText, BuildTemplateMethod itemTemplate, int width)
+        {
+            TemplateField field = new TemplateField();
+            field.ItemTemplate = new CompiledBindableTemplateBuilder(itemTemplate, null);
+            field.HeaderText = headerText;
+            field.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            field.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            field.ItemStyle.HorizontalAlign = HorizontalAlign.Left;
+            field.ItemStyle.Width = Unit.Pixel(width);
+            return field;
+        }
+
+        private Label BuildGridView5Label(string id, string dataField, int width)
+        {
+            Label label = new Label();
+            label.TemplateControl = this;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = id;
+            label.Width = Unit.Pixel(width);
+            label.DataBinding += delegate { label.Text = System.Convert.ToString(Eval(dataField), System.Globalization.CultureInfo.CurrentCulture); };
+            return label;
+        }
+
+        private void BuildGridView5SnoTemplate(Control container)
+        {
+            Label label = new Label();
+            label.TemplateControl = this;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lblsno";
+            label.DataBinding += delegate { label.Text = System.Convert.ToString(((IDataItemContainer)label.BindingContainer).DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture); };
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                            "));
+            content.AddParsedSubObject(label);
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+        }
+
+        private void BuildGridView5SelectAllTemplate(Control container)
+        {
+            CheckBox check = new CheckBox();
+            check.TemplateControl = this;
+            check.ApplyStyleSheetSkin(this);
+            check.ID = "chkboxSelectAll";
+            check.AutoPostBack = true;
+            check.CheckedChanged += chkboxSelectAllstaff_CheckedChanged;
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                            "));
+            content.AddParsedSubObject(check);
+        }
+
+        private void BuildGridView5SelectTemplate(Control container)
+        {
+            CheckBox check = new CheckBox();
+            check.TemplateControl = this;
+            check.ApplyStyleSheetSkin(this);
+            check.ID = "chkup3";
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                            "));
+            content.AddParsedSubObject(check);
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+        }
+
+        private void BuildGridView5CodeTemplate(Control container)
+        {
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                            "));
+            content.AddParsedSubObject(BuildGridView5Label("lblrollno", "staff_code", 50));
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+        }
+
+        private void BuildGridView5NameTemplate(Control container)
+        {
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                            "));
+            content.AddParsedSubObject(BuildGridView5Label("lblreg", "staff_name", 200));
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+        }
+
+        private void BuildGridView5DepartmentTemplate(Control container)
+        {
+            IParserAccessor content = container;
+            content.AddParsedSubObject(Markup("\r\n                                            "));
+            content.AddParsedSubObject(BuildGridView5Label("lbldept", "dept_name", 200));
+            content.AddParsedSubObject(Markup("\r\n                                        "));
+        }
+
+        private void BuildGridView5Columns(DataControlFieldCollection columns)
+        {
+            TemplateField sno = BuildGridView5Column("S.No", new BuildTemplateMethod(BuildGridView5SnoTemplate), 50);
+            sno.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
+            columns.Add(sno);
+            TemplateField select = BuildGridView5Column("Select", new BuildTemplateMethod(BuildGridView5SelectTemplate), 10);
+            select.HeaderTemplate = new CompiledTemplateBuilder(new BuildTemplateMethod(BuildGridView5SelectAllTemplate));
+            select.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
+            columns.Add(select);
+            columns.Add(BuildGridView5Column("Staff Code", new BuildTemplateMethod(BuildGridView5CodeTemplate), 40));
+            columns.Add(BuildGridView5Column("Staff Name", new BuildTemplateMethod(BuildGridView5NameTemplate), 200));
+            columns.Add(BuildGridView5Column("Department", new BuildTemplateMethod(BuildGridView5DepartmentTemplate), 200));
+        }
+
+        private GridView __BuildControlGridView5()
+        {
+            GridView grid = new GridView();
+            GridView5 = grid;
+            grid.ApplyStyleSheetSkin(this);
+            grid.ID = "GridView5";
+            grid.CellPadding = 4;
+            grid.AutoGenerateColumns = false;
+            grid.Width = Unit.Pixel(840);
+            BuildGridView5Columns(grid.Columns);
+            return grid;
         }
 
         private ImageButton __BuildControlImageButton6()

@@ -894,6 +894,190 @@ this.Eval("Dummy2"), System.Globalization.CultureInfo.CurrentCulture);
         
         #pragma warning disable 1998
         [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdbinst() {
+                    global::System.Web.UI.WebControls.RadioButton @__ctrl;
+                    @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+                    
+                    #line 340 "C:\Users\Public\Brio\eventrequest.aspx"
+                    this.rdbinst = @__ctrl;
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 340 "C:\Users\Public\Brio\eventrequest.aspx"
+                    ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 340 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.ID = "rdbinst";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 340 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.Text = "Institution";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 340 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.GroupName = "fund";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 340 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.AutoPostBack = true;
+                    #line default
+                    #line hidden
+                    @__ctrl.CheckedChanged += new System.EventHandler(this.rdbinst_CheckedChanged);
+                    return @__ctrl;
+        }
+        
+        #pragma warning restore 1998
+        
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdbdept() {
+                    global::System.Web.UI.WebControls.RadioButton @__ctrl;
+                    @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+                    
+                    #line 342 "C:\Users\Public\Brio\eventrequest.aspx"
+                    this.rdbdept = @__ctrl;
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 342 "C:\Users\Public\Brio\eventrequest.aspx"
+                    ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 342 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.ID = "rdbdept";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 342 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.Text = "Association";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 342 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.GroupName = "fund";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 342 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.AutoPostBack = true;
+                    #line default
+                    #line hidden
+                    @__ctrl.CheckedChanged += new System.EventHandler(this.rdbdept_CheckedChanged);
+                    return @__ctrl;
+        }
+        
+        #pragma warning restore 1998
+        
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdbsponser() {
+                    global::System.Web.UI.WebControls.RadioButton @__ctrl;
+                    @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+                    
+                    #line 345 "C:\Users\Public\Brio\eventrequest.aspx"
+                    this.rdbsponser = @__ctrl;
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 345 "C:\Users\Public\Brio\eventrequest.aspx"
+                    ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 345 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.ID = "rdbsponser";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 345 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.Text = "Sponsor";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 345 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.GroupName = "fund";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 345 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.AutoPostBack = true;
+                    #line default
+                    #line hidden
+                    @__ctrl.CheckedChanged += new System.EventHandler(this.rdbsponser_CheckedChanged);
+                    return @__ctrl;
+        }
+        
+        #pragma warning restore 1998
+        
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButton __BuildControlrdbcompany() {
+                    global::System.Web.UI.WebControls.RadioButton @__ctrl;
+                    @__ctrl = new global::System.Web.UI.WebControls.RadioButton();
+                    
+                    #line 347 "C:\Users\Public\Brio\eventrequest.aspx"
+                    this.rdbcompany = @__ctrl;
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 347 "C:\Users\Public\Brio\eventrequest.aspx"
+                    ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 347 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.ID = "rdbcompany";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 347 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.Text = "Company";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 347 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.GroupName = "fund";
+                    
+                    #line default
+                    #line hidden
+                    
+                    #line 347 "C:\Users\Public\Brio\eventrequest.aspx"
+                    @__ctrl.AutoPostBack = true;
+                    #line default
+                    #line hidden
+                    @__ctrl.CheckedChanged += new System.EventHandler(this.rdbcompany_CheckedChanged);
+                    return @__ctrl;
+        }
+        
+        #pragma warning restore 1998
+        
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.Label __BuildControllb_expn() {
                     global::System.Web.UI.WebControls.Label @__ctrl;
                     @__ctrl = new global::System.Web.UI.WebControls.Label();

@@ -254,7 +254,7 @@ namespace ASP {
             return textBox;
         }
         
-        private Label BuildSerialNumberLabel() {
+        private Label BuildActionSerialNumberLabel() {
             Label label = new Label();
             label.TemplateControl = this;
             label.ApplyStyleSheetSkin(this);
@@ -269,12 +269,12 @@ namespace ASP {
             label.Text = Convert.ToString(row.DisplayIndex + 1, CultureInfo.CurrentCulture);
         }
         
-        private void BuildSerialNumberTemplate(Control container) {
-            AddToCell(container, BuildSerialNumberLabel());
+        private void BuildActionSerialNumberTemplate(Control container) {
+            AddToCell(container, BuildActionSerialNumberLabel());
         }
         
         private TemplateField BuildSerialNumberField() {
-            TemplateField field = CreateTemplateField(BuildSerialNumberTemplate, "S.No");
+            TemplateField field = CreateTemplateField(BuildActionSerialNumberTemplate, "S.No");
             field.HeaderStyle.HorizontalAlign = HorizontalAlign.Right;
             field.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
             return field;

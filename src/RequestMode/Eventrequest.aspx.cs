@@ -10,6 +10,57 @@ namespace ASP
 {
 public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHttpHandler
 {
+    // The four category blocks below (workshop, award, internship, research) are built, with all their
+    // children, by BuildControltree_requestmod_eventrequest() in ELNOVIO/requestmod_eventrequest.aspx.cs;
+    // the first of these builders that pop_radiodiv reaches runs it once, and each returns its block.
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_workshop() {
+        System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+
+        if ((this.div_workshop == null)) {
+            this.BuildControltree_requestmod_eventrequest();
+        }
+        @__ctrl = this.div_workshop;
+
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_Award() {
+        System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+
+        if ((this.div_Award == null)) {
+            this.BuildControltree_requestmod_eventrequest();
+        }
+        @__ctrl = this.div_Award;
+
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_intership() {
+        System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+
+        if ((this.div_intership == null)) {
+            this.BuildControltree_requestmod_eventrequest();
+        }
+        @__ctrl = this.div_intership;
+
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_research() {
+        System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+
+        if ((this.div_research == null)) {
+            this.BuildControltree_requestmod_eventrequest();
+        }
+        @__ctrl = this.div_research;
+
+        return @__ctrl;
+    }
+
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpop_radiodiv() {
         System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
@@ -685,7 +736,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
     }
 
     [System.Diagnostics.DebuggerNonUserCode()]
-    private void __BuildControl__control6(System.Web.UI.Control __ctrl) {
+    private void __BuildControl__control6b(System.Web.UI.Control __ctrl) {
 
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
@@ -730,7 +781,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
 
         this.UpdatePanel23 = @__ctrl;
 
-        @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control6));
+        @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control6b));
         @__ctrl.ID = "UpdatePanel23";
 
         return @__ctrl;

@@ -10,6 +10,40 @@ namespace ASP
     public partial class requestmod_eventrequest_aspx : global::EventRequest, global::System.Web.IHttpHandler
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControl__control124()
+        {
+            global::System.Web.UI.WebControls.TextBox __ctrl = new global::System.Web.UI.WebControls.TextBox();
+
+            __ctrl.TemplateControl = this;
+
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "txtresource";
+
+            __ctrl.ReadOnly = true;
+
+            __ctrl.CssClass = "textbox txtheight3";
+
+            __ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control124);
+
+            return __ctrl;
+
+        }
+
+        public void __DataBinding__control124(object sender, global::System.EventArgs e)
+        {
+            global::System.Web.UI.WebControls.TextBox __ctrl = ((global::System.Web.UI.WebControls.TextBox)(sender));
+
+            global::System.Web.UI.IDataItemContainer __container = ((global::System.Web.UI.IDataItemContainer)(__ctrl.BindingContainer));
+
+
+            __ctrl.Text = System.Convert.ToString(this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
+
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control123(global::System.Web.UI.Control __ctrl)
         {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
@@ -109,6 +143,138 @@ namespace ASP
             __ctrl.HeaderText = "Delete";
 
             __ctrl.ShowDeleteButton = true;
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControl__control117()
+        {
+            global::System.Web.UI.WebControls.Label __ctrl = new global::System.Web.UI.WebControls.Label();
+
+
+            __ctrl.TemplateControl = this;
+
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "lblsno3";
+
+            __ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control117);
+            return __ctrl;
+
+        }
+
+        public void __DataBinding__control117(object sender, global::System.EventArgs e)
+        {
+            global::System.Web.UI.WebControls.Label __ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
+
+            global::System.Web.UI.IDataItemContainer __container = ((global::System.Web.UI.IDataItemContainer)(__ctrl.BindingContainer));
+
+
+            __ctrl.Text = System.Convert.ToString(((__container.DisplayIndex + 1)), System.Globalization.CultureInfo.CurrentCulture);
+
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control116(global::System.Web.UI.Control __ctrl)
+        {
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+
+            global::System.Web.UI.WebControls.Label __ctrl1;
+            __ctrl1 = this.__BuildControl__control117();
+            __parser.AddParsedSubObject(__ctrl1);
+
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control118(global::System.Web.UI.WebControls.TableItemStyle __ctrl)
+        {
+
+            __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control115()
+        {
+            global::System.Web.UI.WebControls.TemplateField __ctrl = new global::System.Web.UI.WebControls.TemplateField();
+
+            __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control116), null);
+
+            __ctrl.HeaderText = "S.No";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+
+            this.__BuildControl__control118(__ctrl.ItemStyle);
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControl__control121()
+        {
+            global::System.Web.UI.WebControls.TextBox __ctrl = new global::System.Web.UI.WebControls.TextBox();
+
+            __ctrl.TemplateControl = this;
+
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "txtiname";
+
+            __ctrl.ReadOnly = true;
+
+            __ctrl.CssClass = "textbox txtheight4";
+
+            __ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control121);
+
+            return __ctrl;
+
+        }
+
+        public void __DataBinding__control121(object sender, global::System.EventArgs e)
+        {
+            global::System.Web.UI.WebControls.TextBox __ctrl = ((global::System.Web.UI.WebControls.TextBox)(sender));
+
+            global::System.Web.UI.IDataItemContainer __container = ((global::System.Web.UI.IDataItemContainer)(__ctrl.BindingContainer));
+
+
+            __ctrl.Text = System.Convert.ToString(this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
+
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control120(global::System.Web.UI.Control __ctrl)
+        {
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+
+            global::System.Web.UI.WebControls.TextBox __ctrl1;
+            __ctrl1 = this.__BuildControl__control121();
+            __parser.AddParsedSubObject(__ctrl1);
+
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                    "));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control119()
+        {
+            global::System.Web.UI.WebControls.TemplateField __ctrl = new global::System.Web.UI.WebControls.TemplateField();
+
+            __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control120), null);
+
+            __ctrl.HeaderText = "Institution Name";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
 
             return __ctrl;
 
@@ -256,6 +422,231 @@ namespace ASP
             __parser.AddParsedSubObject(__ctrl12);
 
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                    </div>\r\n               \r\n                "));
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_inst_name()
+        {
+            global::System.Web.UI.WebControls.Label __ctrl = new global::System.Web.UI.WebControls.Label();
+
+            this.lbl_inst_name = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "lbl_inst_name";
+
+            __ctrl.Text = "Institution Name";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_inst_name()
+        {
+            global::System.Web.UI.WebControls.TextBox __ctrl = new global::System.Web.UI.WebControls.TextBox();
+
+            this.txt_inst_name = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "txt_inst_name";
+
+            __ctrl.CssClass = "textbox textbox1 txtheight5";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender52()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+
+            this.FilteredTextBoxExtender52 = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "FilteredTextBoxExtender52";
+
+            __ctrl.TargetControlID = "txt_inst_name";
+
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+
+            __ctrl.ValidChars = " ";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender30()
+        {
+            AjaxControlToolkit.AutoCompleteExtender __ctrl = new global::AjaxControlToolkit.AutoCompleteExtender();
+
+            this.AutoCompleteExtender30 = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "AutoCompleteExtender30";
+
+            __ctrl.DelimiterCharacters = "";
+
+            __ctrl.Enabled = true;
+
+            __ctrl.ServiceMethod = "getothername";
+
+            __ctrl.MinimumPrefixLength = 0;
+
+            __ctrl.CompletionInterval = 100;
+
+            __ctrl.EnableCaching = false;
+
+            __ctrl.CompletionSetCount = 10;
+
+            __ctrl.ServicePath = "";
+
+            __ctrl.TargetControlID = "txt_inst_name";
+
+            __ctrl.CompletionListCssClass = "autocomplete_completionListElement";
+
+            __ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
+
+            __ctrl.CompletionListItemCssClass = "panelbackground";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_resourse()
+        {
+            global::System.Web.UI.WebControls.Label __ctrl = new global::System.Web.UI.WebControls.Label();
+
+            this.lbl_resourse = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "lbl_resourse";
+
+            __ctrl.Text = "Resource";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_ins_resource()
+        {
+            global::System.Web.UI.WebControls.TextBox __ctrl = new global::System.Web.UI.WebControls.TextBox();
+
+            this.txt_ins_resource = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "txt_ins_resource";
+
+            __ctrl.CssClass = "textbox textbox1 txtheight5";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender46()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+
+            this.FilteredTextBoxExtender46 = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "FilteredTextBoxExtender46";
+
+            __ctrl.TargetControlID = "txt_ins_resource";
+
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+
+            __ctrl.ValidChars = " ";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label __BuildControllbl_ins_amount()
+        {
+            global::System.Web.UI.WebControls.Label __ctrl = new global::System.Web.UI.WebControls.Label();
+
+            this.lbl_ins_amount = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "lbl_ins_amount";
+
+            __ctrl.Text = "Amount";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxt_ins_amount()
+        {
+            global::System.Web.UI.WebControls.TextBox __ctrl = new global::System.Web.UI.WebControls.TextBox();
+
+            this.txt_ins_amount = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "txt_ins_amount";
+
+            __ctrl.CssClass = "textbox textbox1 txtheight1";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender47()
+        {
+            AjaxControlToolkit.FilteredTextBoxExtender __ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
+
+            this.FilteredTextBoxExtender47 = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "FilteredTextBoxExtender47";
+
+            __ctrl.TargetControlID = "txt_ins_amount";
+
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
+
+            __ctrl.ValidChars = " ";
+
+            return __ctrl;
+
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtn_ins_go()
+        {
+            global::System.Web.UI.WebControls.Button __ctrl = new global::System.Web.UI.WebControls.Button();
+
+            this.btn_ins_go = __ctrl;
+
+            __ctrl.ApplyStyleSheetSkin(this);
+
+            __ctrl.ID = "btn_ins_go";
+
+            __ctrl.Text = "Add";
+
+            __ctrl.CssClass = "textbox textbox1 btn1";
+
+            __ctrl.Click += new global::System.EventHandler(this.btn_ins_go_Click);
 
             return __ctrl;
 

@@ -627,6 +627,14 @@ namespace ASP {
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control13);
             return @__ctrl;
         }
+        
+        public void __DataBinding__control13(object sender, System.EventArgs e) {
+            global::System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
+            global::System.Web.UI.IDataItemContainer Container;
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.Label)(sender));
+            Container = ((global::System.Web.UI.IDataItemContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
+            dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString((Container.DisplayIndex + 1), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
     }
 }
 

@@ -185,6 +185,50 @@ namespace ASP
 		}
 		
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private void __BuildControl__control222(DataControlFieldCollection @__ctrl) {
+			TemplateField @__ctrl1;
+			@__ctrl1 = this.__BuildControl__control223();
+			@__ctrl.Add(@__ctrl1);
+			TemplateField @__ctrl2;
+			@__ctrl2 = this.__BuildControl__control227();
+			@__ctrl.Add(@__ctrl2);
+			TemplateField @__ctrl3;
+			@__ctrl3 = this.__BuildControl__control230();
+			@__ctrl.Add(@__ctrl3);
+			TemplateField @__ctrl4;
+			@__ctrl4 = this.__BuildControl__control233();
+			@__ctrl.Add(@__ctrl4);
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private GridView __BuildControlGridView9() {
+			GridView @__ctrl;
+			@__ctrl = new GridView();
+			this.GridView9 = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ID = "GridView9";
+			@__ctrl.AutoGenerateColumns = false;
+			@__ctrl.GridLines = GridLines.Both;
+			this.__BuildControl__control222(@__ctrl.Columns);
+			return @__ctrl;
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private Button __BuildControlbtn_add_others() {
+			Button @__ctrl;
+			@__ctrl = new Button();
+			this.btn_add_others = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ID = "btn_add_others";
+			@__ctrl.Visible = false;
+			@__ctrl.CssClass = "btn1 textbox textbox1";
+			@__ctrl.Text = "Ok";
+			return @__ctrl;
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		private Label __BuildControllbl_poupcollege() {
 			Label @__ctrl;
 			@__ctrl = new Label();

@@ -224,6 +224,660 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
     }
 
     [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Label __BuildControllbl_prsnt_clg()
+    {
+        System.Web.UI.WebControls.Label __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Label();
+        lbl_prsnt_clg = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "lbl_prsnt_clg";
+        __ctrl.Text = "College";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.DropDownList __BuildControlddl_prnst_staff_clg()
+    {
+        System.Web.UI.WebControls.DropDownList __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.DropDownList();
+        ddl_prnst_staff_clg = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "ddl_prnst_staff_clg";
+        __ctrl.CssClass = "ddlheight4 textbox textbox1";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Label __BuildControllbl_prst_dpt()
+    {
+        System.Web.UI.WebControls.Label __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Label();
+        lbl_prst_dpt = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "lbl_prst_dpt";
+        __ctrl.Text = "Department";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.TextBox __BuildControltxt_prsnt_dept()
+    {
+        System.Web.UI.WebControls.TextBox __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.TextBox();
+        txt_prsnt_dept = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "txt_prsnt_dept";
+        __ctrl.CssClass = "textbox txtheight2";
+        __ctrl.ReadOnly = true;
+        ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "return myFunction1(this)");
+        __ctrl.Text = "--Select--";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.CheckBox __BuildControlcb_prsnt_dept()
+    {
+        System.Web.UI.WebControls.CheckBox __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.CheckBox();
+        cb_prsnt_dept = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "cb_prsnt_dept";
+        __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+        __ctrl.Text = "Select All";
+        __ctrl.AutoPostBack = true;
+        this.cb_prsnt_dept.CheckedChanged += new System.EventHandler(this.cb_prsnt_dept_CheckedChanged);
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_prsnt_dept()
+    {
+        System.Web.UI.WebControls.CheckBoxList __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.CheckBoxList();
+        cbl_prsnt_dept = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "cbl_prsnt_dept";
+        __ctrl.AutoPostBack = true;
+        this.cbl_prsnt_dept.SelectedIndexChanged += new System.EventHandler(this.cbl_prsnt_dept_SelectedIndexChanged);
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Panel __BuildControlpanel_prsnt_dept()
+    {
+        System.Web.UI.WebControls.Panel __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Panel();
+        panel_prsnt_dept = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "panel_prsnt_dept";
+        __ctrl.CssClass = "multxtpanel multxtpanleheight";
+
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+
+        System.Web.UI.WebControls.CheckBox __ctrl1;
+        __ctrl1 = __BuildControlcb_prsnt_dept();
+
+        __parser.AddParsedSubObject(__ctrl1);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+
+        System.Web.UI.WebControls.CheckBoxList __ctrl2;
+        __ctrl2 = __BuildControlcbl_prsnt_dept();
+
+        __parser.AddParsedSubObject(__ctrl2);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private AjaxControlToolkit.PopupControlExtender __BuildControlpopext_prsnt_dept()
+    {
+        AjaxControlToolkit.PopupControlExtender __ctrl;
+        #region Web Controls
+
+        __ctrl = new AjaxControlToolkit.PopupControlExtender();
+        popext_prsnt_dept = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "popext_prsnt_dept";
+        __ctrl.TargetControlID = "txt_prsnt_dept";
+        __ctrl.PopupControlID = "panel_prsnt_dept";
+        __ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private void __BuildControl__control418(System.Web.UI.Control __ctrl)
+    {
+        #region Web Controls
+
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        System.Web.UI.WebControls.TextBox __ctrl1;
+        __ctrl1 = __BuildControltxt_prsnt_dept();
+
+        __parser.AddParsedSubObject(__ctrl1);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        System.Web.UI.WebControls.Panel __ctrl2;
+        __ctrl2 = __BuildControlpanel_prsnt_dept();
+
+        __parser.AddParsedSubObject(__ctrl2);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        AjaxControlToolkit.PopupControlExtender __ctrl3;
+        __ctrl3 = __BuildControlpopext_prsnt_dept();
+
+        __parser.AddParsedSubObject(__ctrl3);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+
+        #endregion
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.UpdatePanel __BuildControlUPdp_deprt()
+    {
+        System.Web.UI.UpdatePanel __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.UpdatePanel();
+        UPdp_deprt = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control418));
+        __ctrl.ID = "UPdp_deprt";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Label __BuildControllbl_prsnt_stafftype()
+    {
+        System.Web.UI.WebControls.Label __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Label();
+        lbl_prsnt_stafftype = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "lbl_prsnt_stafftype";
+        __ctrl.Text = "Staff Type";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.TextBox __BuildControltxt_prsnt_stafftype()
+    {
+        System.Web.UI.WebControls.TextBox __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.TextBox();
+        txt_prsnt_stafftype = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "txt_prsnt_stafftype";
+        __ctrl.CssClass = "textbox txtheight2";
+        __ctrl.ReadOnly = true;
+        ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "return myFunction1(this)");
+        __ctrl.Text = "--Select--";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.CheckBox __BuildControlcb_prsnt_stafftype()
+    {
+        System.Web.UI.WebControls.CheckBox __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.CheckBox();
+        cb_prsnt_stafftype = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "cb_prsnt_stafftype";
+        __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+        __ctrl.Text = "Select All";
+        __ctrl.AutoPostBack = true;
+        this.cb_prsnt_stafftype.CheckedChanged += new System.EventHandler(this.cb_prsnt_stafftype_CheckedChanged);
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_prsnt_stafftype()
+    {
+        System.Web.UI.WebControls.CheckBoxList __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.CheckBoxList();
+        cbl_prsnt_stafftype = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "cbl_prsnt_stafftype";
+        __ctrl.AutoPostBack = true;
+        this.cbl_prsnt_stafftype.SelectedIndexChanged += new System.EventHandler(this.cbl_prsnt_stafftype_SelectedIndexChanged);
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Panel __BuildControlpanel_prsnt_stafftype()
+    {
+        System.Web.UI.WebControls.Panel __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Panel();
+        panel_prsnt_stafftype = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "panel_prsnt_stafftype";
+        __ctrl.CssClass = "multxtpanel multxtpanleheight";
+
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+
+        System.Web.UI.WebControls.CheckBox __ctrl1;
+        __ctrl1 = __BuildControlcb_prsnt_stafftype();
+
+        __parser.AddParsedSubObject(__ctrl1);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+
+        System.Web.UI.WebControls.CheckBoxList __ctrl2;
+        __ctrl2 = __BuildControlcbl_prsnt_stafftype();
+
+        __parser.AddParsedSubObject(__ctrl2);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private AjaxControlToolkit.PopupControlExtender __BuildControlpopext_prsnt_stafftype()
+    {
+        AjaxControlToolkit.PopupControlExtender __ctrl;
+        #region Web Controls
+
+        __ctrl = new AjaxControlToolkit.PopupControlExtender();
+        popext_prsnt_stafftype = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "popext_prsnt_stafftype";
+        __ctrl.TargetControlID = "txt_prsnt_stafftype";
+        __ctrl.PopupControlID = "panel_prsnt_stafftype";
+        __ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private void __BuildControl__control419(System.Web.UI.Control __ctrl)
+    {
+        #region Web Controls
+
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        System.Web.UI.WebControls.TextBox __ctrl1;
+        __ctrl1 = __BuildControltxt_prsnt_stafftype();
+
+        __parser.AddParsedSubObject(__ctrl1);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        System.Web.UI.WebControls.Panel __ctrl2;
+        __ctrl2 = __BuildControlpanel_prsnt_stafftype();
+
+        __parser.AddParsedSubObject(__ctrl2);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        AjaxControlToolkit.PopupControlExtender __ctrl3;
+        __ctrl3 = __BuildControlpopext_prsnt_stafftype();
+
+        __parser.AddParsedSubObject(__ctrl3);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+
+        #endregion
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.UpdatePanel __BuildControlUpdatePanel17()
+    {
+        System.Web.UI.UpdatePanel __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.UpdatePanel();
+        UpdatePanel17 = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control419));
+        __ctrl.ID = "UpdatePanel17";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Label __BuildControllbl_prsnt_stsff_design()
+    {
+        System.Web.UI.WebControls.Label __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Label();
+        lbl_prsnt_stsff_design = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "lbl_prsnt_stsff_design";
+        __ctrl.Text = "Designation";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.TextBox __BuildControltxt_prsnt_design()
+    {
+        System.Web.UI.WebControls.TextBox __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.TextBox();
+        txt_prsnt_design = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "txt_prsnt_design";
+        __ctrl.CssClass = "textbox txtheight2";
+        __ctrl.ReadOnly = true;
+        ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "return myFunction1(this)");
+        __ctrl.Text = "--Select--";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.CheckBox __BuildControlcb_prsnt_design()
+    {
+        System.Web.UI.WebControls.CheckBox __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.CheckBox();
+        cb_prsnt_design = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "cb_prsnt_design";
+        __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+        __ctrl.Text = "Select All";
+        __ctrl.AutoPostBack = true;
+        this.cb_prsnt_design.CheckedChanged += new System.EventHandler(this.cb_prsnt_design_CheckedChanged);
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_prsnt_design()
+    {
+        System.Web.UI.WebControls.CheckBoxList __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.CheckBoxList();
+        cbl_prsnt_design = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "cbl_prsnt_design";
+        __ctrl.AutoPostBack = true;
+        this.cbl_prsnt_design.SelectedIndexChanged += new System.EventHandler(this.cbl_prsnt_design_SelectedIndexChanged);
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Panel __BuildControlpanel_prsnt_design()
+    {
+        System.Web.UI.WebControls.Panel __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Panel();
+        panel_prsnt_design = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "panel_prsnt_design";
+        __ctrl.CssClass = "multxtpanel multxtpanleheight";
+
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+
+        System.Web.UI.WebControls.CheckBox __ctrl1;
+        __ctrl1 = __BuildControlcb_prsnt_design();
+
+        __parser.AddParsedSubObject(__ctrl1);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+
+        System.Web.UI.WebControls.CheckBoxList __ctrl2;
+        __ctrl2 = __BuildControlcbl_prsnt_design();
+
+        __parser.AddParsedSubObject(__ctrl2);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private AjaxControlToolkit.PopupControlExtender __BuildControlpopext_prsnt_design()
+    {
+        AjaxControlToolkit.PopupControlExtender __ctrl;
+        #region Web Controls
+
+        __ctrl = new AjaxControlToolkit.PopupControlExtender();
+        popext_prsnt_design = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "popext_prsnt_design";
+        __ctrl.TargetControlID = "txt_prsnt_design";
+        __ctrl.PopupControlID = "panel_prsnt_design";
+        __ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private void __BuildControl__control420(System.Web.UI.Control __ctrl)
+    {
+        #region Web Controls
+
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        System.Web.UI.WebControls.TextBox __ctrl1;
+        __ctrl1 = __BuildControltxt_prsnt_design();
+
+        __parser.AddParsedSubObject(__ctrl1);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        System.Web.UI.WebControls.Panel __ctrl2;
+        __ctrl2 = __BuildControlpanel_prsnt_design();
+
+        __parser.AddParsedSubObject(__ctrl2);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                            "));
+
+        AjaxControlToolkit.PopupControlExtender __ctrl3;
+        __ctrl3 = __BuildControlpopext_prsnt_design();
+
+        __parser.AddParsedSubObject(__ctrl3);
+
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                        "));
+
+        #endregion
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.UpdatePanel __BuildControlUpdatePanel18()
+    {
+        System.Web.UI.UpdatePanel __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.UpdatePanel();
+        UpdatePanel18 = __ctrl;
+        __ctrl.TemplateControl = this;
+        __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control420));
+        __ctrl.ID = "UpdatePanel18";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Label __BuildControllblcat()
+    {
+        System.Web.UI.WebControls.Label __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Label();
+        lblcat = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "lblcat";
+        __ctrl.Text = "Category";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Button __BuildControlbtn_addddd()
+    {
+        System.Web.UI.WebControls.Button __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.Button();
+        btn_addddd = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "btn_addddd";
+        __ctrl.Text = "+";
+        __ctrl.CssClass = "btn textbox textbox1";
+        this.btn_addddd.Click += new System.EventHandler(this.btn_addddd_Click);
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.DropDownList __BuildControlddl_viewdetails1()
+    {
+        System.Web.UI.WebControls.DropDownList __ctrl;
+        #region Web Controls
+
+        __ctrl = new System.Web.UI.WebControls.DropDownList();
+        ddl_viewdetails1 = __ctrl;
+        __ctrl.ApplyStyleSheetSkin(this);
+        __ctrl.ID = "ddl_viewdetails1";
+        __ctrl.CssClass = "ddlheight3 textbox textbox1";
+
+        #endregion
+
+        return __ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
     private System.Web.UI.WebControls.Label __BuildControlLabel45()
     {
         System.Web.UI.WebControls.Label __ctrl;

@@ -6,6 +6,476 @@ namespace ASP
     {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlImageButton11() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            
+            #line 346 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.ImageButton11 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 347 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "ImageButton11";
+            
+            #line default
+            #line hidden
+            
+            #line 346 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            
+            #line default
+            #line hidden
+            
+            #line 347 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            
+            #line default
+            #line hidden
+            
+            #line 347 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ImageUrl = "~/images/close.png";
+            
+            #line default
+            #line hidden
+            
+            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 30px; margin-left: 358px;");
+            
+            #line default
+            #line hidden
+            
+            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.OnClientClick = "return closelocation()";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblbuildname() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            
+            #line 362 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.lblbuildname = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 364 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 363 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "lblbuildname";
+            
+            #line default
+            #line hidden
+            
+            #line 365 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.Text = "Building";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_buildname() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            
+            #line 372 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.ddl_buildname = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 374 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 373 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "ddl_buildname";
+            
+            #line default
+            #line hidden
+            
+            #line 375 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.CssClass = "ddlheight3 textbox textbox1";
+            
+            #line default
+            #line hidden
+            
+            #line 376 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.AutoPostBack = true;
+            
+            #line default
+            #line hidden
+            
+            #line 377 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_buildname_SelectedIndexChanged);
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control71(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+            #line 370 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
+
+            #line default
+            #line hidden
+
+            #line 371 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlddl_buildname();
+
+            #line default
+            #line hidden
+
+            #line 371 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(__ctrl1);
+
+            #line default
+            #line hidden
+
+            #line 371 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+
+            #line default
+            #line hidden
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlUpp6() {
+            System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new System.Web.UI.UpdatePanel();
+            
+            #line 368 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.Upp6 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 368 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control71));
+            
+            #line default
+            #line hidden
+            
+            #line 368 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "Upp6";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_floorname() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            
+            #line 380 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.lbl_floorname = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 382 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 381 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "lbl_floorname";
+            
+            #line default
+            #line hidden
+            
+            #line 383 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.Text = "Floor";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_floorname() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            
+            #line 386 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.ddl_floorname = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 388 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "ddl_floorname";
+            
+            #line default
+            #line hidden
+            
+            #line 389 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.CssClass = "ddlheight3 textbox textbox1";
+            
+            #line default
+            #line hidden
+            
+            #line 390 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.AutoPostBack = true;
+            
+            #line default
+            #line hidden
+            
+            #line 391 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_floorname_SelectedIndexChanged);
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control72(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+            #line 386 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
+
+            #line default
+            #line hidden
+
+            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlddl_floorname();
+
+            #line default
+            #line hidden
+
+            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(__ctrl1);
+
+            #line default
+            #line hidden
+
+            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+
+            #line default
+            #line hidden
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlUpp7() {
+            System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new System.Web.UI.UpdatePanel();
+            
+            #line 384 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.Upp7 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 384 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control72));
+            
+            #line default
+            #line hidden
+            
+            #line 384 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "Upp7";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_roomname() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            
+            #line 392 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.lbl_roomname = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 394 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 393 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "lbl_roomname";
+            
+            #line default
+            #line hidden
+            
+            #line 395 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.Text = "Room";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_roomname() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            
+            #line 398 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.ddl_roomname = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 400 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "ddl_roomname";
+            
+            #line default
+            #line hidden
+            
+            #line 401 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.CssClass = "ddlheight3 textbox textbox1";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control73(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+
+            #line 398 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
+
+            #line default
+            #line hidden
+
+            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlddl_roomname();
+
+            #line default
+            #line hidden
+
+            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(__ctrl1);
+
+            #line default
+            #line hidden
+
+            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+
+            #line default
+            #line hidden
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlUpp8() {
+            System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new System.Web.UI.UpdatePanel();
+            
+            #line 396 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.Upp8 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 396 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control73));
+            
+            #line default
+            #line hidden
+            
+            #line 396 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "Upp8";
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_bul_flr_select() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            
+            #line 408 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            this.btn_bul_flr_select = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 410 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ApplyStyleSheetSkin(this);
+            
+            #line default
+            #line hidden
+            
+            #line 409 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.ID = "btn_bul_flr_select";
+            
+            #line default
+            #line hidden
+            
+            #line 410 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.Text = "Select";
+            
+            #line default
+            #line hidden
+            
+            #line 411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.CssClass = "textbox btn2";
+            
+            #line default
+            #line hidden
+            
+            #line 411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            @__ctrl.Click += new System.EventHandler(this.btn_bul_flr_select_Click);
+            
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpop_bul_flr_room() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");

@@ -1,8 +1,7 @@
 namespace ASP {
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class requestmod_eventrequest_aspx : global::EventRequest, System.Web.IHttpHandler {
+    public partial class requestmod_eventrequest_aspx : global::EventRequest, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control191(System.Web.UI.Control __ctrl) {

@@ -8,15 +8,13 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using FarPoint.Web.Spread.Printing;
     using System.Drawing;
     using System.Web.Services;
-    using FarPoint.Web.Spread;
     using AjaxControlToolkit;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class requestmod_eventrequest_aspx : EventRequest, System.Web.IHttpHandler {
+    public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHttpHandler {
         
         private static bool @__initialized;
         

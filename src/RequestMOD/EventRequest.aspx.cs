@@ -1,0 +1,900 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Web.Services;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using MySqlConnector;
+
+public partial class EventRequest : System.Web.UI.Page
+{
+    static string ConnectionString
+    {
+        get { return ConfigurationManager.ConnectionStrings["EventRequest"].ConnectionString; }
+    }
+
+    static MySqlCommand Command(MySqlConnection connection, string sql, object[] args)
+    {
+        MySqlCommand command = new MySqlCommand(sql, connection);
+        for (int i = 0; i < args.Length; i++)
+            command.Parameters.AddWithValue("@p" + i, args[i]);
+        return command;
+    }
+
+    // rows of a query whose parameters are named @p0, @p1, ...
+    protected static DataTable Select(string sql, params object[] args)
+    {
+        using (MySqlConnection connection = new MySqlConnection(ConnectionString))
+        {
+            connection.Open();
+            DataTable table = new DataTable();
+            using (MySqlDataReader reader = Command(connection, sql, args).ExecuteReader())
+                table.Load(reader);
+            return table;
+        }
+    }
+
+    protected static object Scalar(string sql, params object[] args)
+    {
+        using (MySqlConnection connection = new MySqlConnection(ConnectionString))
+        {
+            connection.Open();
+            return Command(connection, sql, args).ExecuteScalar();
+        }
+    }
+
+    protected static int Execute(string sql, params object[] args)
+    {
+        using (MySqlConnection connection = new MySqlConnection(ConnectionString))
+        {
+            connection.Open();
+            return Command(connection, sql, args).ExecuteNonQuery();
+        }
+    }
+
+    // a drop-down of the values kept under one criteria, with "Others" last
+    protected void BindTextValues(DropDownList list, string criteria)
+    {
+        list.Items.Clear();
+        list.Items.Add("Select");
+        foreach (DataRow row in Select("SELECT textval FROM textvaltable WHERE textcriteria = @p0 ORDER BY textval", criteria).Rows)
+            list.Items.Add(Convert.ToString(row[0]));
+        list.Items.Add("Others");
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (IsPostBack)
+            return;
+        rqustn_no_event.Text = Convert.ToString(Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
+        TextBox6.Text = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+        BindTextValues(ddlname, "EvNam");
+        ddlname.Visible = true;
+        txtothers.Attributes["style"] = "display:none;";
+        rdo_single.Checked = true;
+        ShowDays();
+        ShowCampus();
+        BindList(cbl_staff_name, Select("SELECT staff_code, staff_name FROM staffmaster ORDER BY staff_name"));
+        ShowChosen(cb_staff_name, cbl_staff_name, txt_staffnamemul, "Staff");
+        BindList(ddl_org_batch, Select("SELECT DISTINCT batch_year, batch_year FROM registration ORDER BY batch_year DESC"));
+        ddl_org_batch_SelectedIndexChanged(ddl_org_batch, e);
+        ShowOrganisers();
+    }
+
+    static bool TryDate(string text, out DateTime date)
+    {
+        return DateTime.TryParseExact(text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+    }
+
+    // single day: one date, the event's, and one day; multiple days: from and to
+    void ShowDays()
+    {
+        bool single = rdo_single.Checked;
+        lblfd.Text = single ? "Event Date" : "From Date";
+        lbltd.Visible = txttd.Visible = !single;
+        if (single)
+        {
+            txttd.Text = "";
+            txtdays.Text = "1";
+        }
+        else
+            CheckDates(txttd);
+    }
+
+    // a date that is not a date, or a to-date before the from-date, is cleared and the date alert shows
+    bool CheckDates(TextBox changed)
+    {
+        DateTime from, to;
+        if (changed.Text.Trim() != "" && !TryDate(changed.Text, out from))
+            return DateAlert(changed);
+        if (rdo_single.Checked)
+        {
+            txtdays.Text = "1";
+            return true;
+        }
+        if (!TryDate(txtfd.Text, out from) || !TryDate(txttd.Text, out to))
+        {
+            txtdays.Text = "";
+            return true;
+        }
+        if (to < from)
+            return DateAlert(changed);
+        txtdays.Text = ((to - from).Days + 1).ToString(CultureInfo.InvariantCulture);
+        return true;
+    }
+
+    bool DateAlert(TextBox date)
+    {
+        date.Text = "";
+        txtdays.Text = rdo_single.Checked ? "1" : "";
+        alertpopwindow.Visible = true;
+        return false;
+    }
+
+    void ShowCampus()
+    {
+        div_orgindoor.Visible = rdb1.Checked;
+        div_orgoutdoor.Visible = rdb2.Checked;
+        if (rdb2.Checked && ddl_outinstitution.Items.Count == 0)
+        {
+            BindTextValues(ddl_outinstitution, "OutIn");
+            BindTextValues(ddl_outorganiser, "OutOr");
+        }
+    }
+
+    void ShowOrganisers()
+    {
+        bool staff = rdo_org_staff.Checked;
+        lb_org_staffname.Visible = UpdatePanel25.Visible = lblissueperson.Visible = txtissueper.Visible = staff;
+        lbl_org_batch.Visible = ddl_org_batch.Visible = lbl_degree.Visible = UpdatePanel22.Visible = !staff;
+        lbl_branch.Visible = UpdatePanel23.Visible = lbl_org_sem.Visible = UpdatePanel24.Visible = !staff;
+        lbl_org_studnamee.Visible = UpdatePanel1.Visible = lbl_orgstudentname.Visible = txt_studenorgsearch.Visible = !staff;
+    }
+
+    protected static void BindList(ListControl list, DataTable rows)
+    {
+        list.Items.Clear();
+        foreach (DataRow row in rows.Rows)
+            list.Items.Add(new ListItem(Convert.ToString(row[1]), Convert.ToString(row[0])));
+    }
+
+    // the values of the chosen items, comma separated (for FIND_IN_SET)
+    protected static string Chosen(ListControl list)
+    {
+        return string.Join(",", list.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => i.Value));
+    }
+
+    // Select All ticks or clears the whole list
+    protected static void SelectAll(CheckBox all, CheckBoxList list, TextBox box, string label)
+    {
+        foreach (ListItem item in list.Items)
+            item.Selected = all.Checked;
+        ShowChosen(all, list, box, label);
+    }
+
+    // the box above a list: "--Select--", the one item chosen, or "label (n)"
+    protected static void ShowChosen(CheckBox all, CheckBoxList list, TextBox box, string label)
+    {
+        ListItem[] chosen = list.Items.Cast<ListItem>().Where(i => i.Selected).ToArray();
+        box.Text = chosen.Length == 0 ? "--Select--" : chosen.Length == 1 ? chosen[0].Text : label + " (" + chosen.Length + ")";
+        all.Checked = chosen.Length > 0 && chosen.Length == list.Items.Count;
+    }
+
+    // the degrees of the students of a batch
+    protected static void BindDegrees(DropDownList batch, CheckBox all, CheckBoxList degrees, TextBox box)
+    {
+        BindList(degrees, Select("SELECT DISTINCT d.degree_code, d.course_name FROM degree d JOIN branch b ON b.degree_code = d.degree_code " +
+            "JOIN registration r ON r.branch_code = b.branch_code WHERE r.batch_year = @p0 ORDER BY d.course_name", batch.SelectedValue));
+        ShowChosen(all, degrees, box, "Degree");
+    }
+
+    // the branches of the chosen degrees
+    protected static void BindBranches(CheckBoxList degrees, CheckBox all, CheckBoxList branches, TextBox box)
+    {
+        BindList(branches, Select("SELECT b.branch_code, CONCAT(d.course_name, ' - ', b.dept_name) FROM branch b " +
+            "JOIN degree d ON d.degree_code = b.degree_code WHERE FIND_IN_SET(b.degree_code, @p0) ORDER BY 2", Chosen(degrees)));
+        ShowChosen(all, branches, box, "Branch");
+    }
+
+    // the values of a lookup that begin with what was typed, at most count of them
+    static string[] Lookup(string sql, string prefixText, int count)
+    {
+        return Select(sql + " LIMIT @p1", (prefixText ?? "") + "%", count).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+    }
+
+    [WebMethod]
+    public static string[] Getstaffname(string prefixText, int count)
+    {
+        return Lookup("SELECT staff_name FROM staffmaster WHERE staff_name LIKE @p0 ORDER BY staff_name", prefixText, count);
+    }
+
+    [WebMethod]
+    public static string[] Getname(string prefixText, int count)
+    {
+        return Lookup("SELECT stud_name FROM registration WHERE stud_name LIKE @p0 ORDER BY stud_name", prefixText, count);
+    }
+
+    protected void CheckBox2_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void GV4_Rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void GridView12_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void GridView12_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+    }
+
+    protected void GridView1_OnDataBound(object sender, EventArgs e)
+    {
+    }
+
+    protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_GV4(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_GridView11(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_GridView3(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_GridView6(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_grid7(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_gridadd(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_gv3(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void RDB_OTHERS_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void TextBox15_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void bt_exp_addnew_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btactdeletexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_actadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_actmin_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_add_indiadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_add_prsn_indi_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_add_prstcomp_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_attach_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_dept_go_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_divdown_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_errorclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_event_app_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_event_appclear_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_ex_ad_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_exit3_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go1stud_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_addddnew_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_event_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_prsntclik_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_go_staff_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_min_Action_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_min_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_ok1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_pre_add_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_prerequest_addnew_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_rdogo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_sp_add_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_spncmp_go_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_staff_go11_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_staffgo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnaddactiondescrip_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndesc2popadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndesc2popexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndescpopadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndescpopexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnerrclose1_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnerrclose_Click(object sender, EventArgs e)
+    {
+        alertpopwindow.Visible = false;
+    }
+
+    protected void btnexiteactiondescrip_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btngo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb1_studentorgby_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        ShowChosen(cb_studentorgby, cb1_studentorgby, txt_studentorgby, "Student");
+    }
+
+    protected void cb_branch1_ChekedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_branch_checkedchange(object sender, EventArgs e)
+    {
+        SelectAll(cb_branch, cbl_branch, txt_branch, "Branch");
+        cbl_branch_SelectedIndexChanged(sender, e);
+    }
+
+    protected void cb_degree2_ChekedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_degree_checkedchange(object sender, EventArgs e)
+    {
+        SelectAll(cb_degree, cbl_degree, txt_degree, "Degree");
+        cbl_degree_SelectedIndexChanged(sender, e);
+    }
+
+    protected void cb_itemname_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_or_sem_checkedchange(object sender, EventArgs e)
+    {
+        SelectAll(cb_or_sem, cbl_or_sem, txt_org_sem, "Semester");
+        cbl_or_sem_SelectedIndexChanged(sender, e);
+    }
+
+    protected void cb_pap_prsnt_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_prsnt_branch_ChekedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_prsnt_degreeChekedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_prsnt_degree_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_staff_dept11_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_staff_desn11_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_staff_name1_CheckedChange(object sender, EventArgs e)
+    {
+        SelectAll(cb_staff_name, cbl_staff_name, txt_staffnamemul, "Staff");
+    }
+
+    protected void cb_staff_name1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        ShowChosen(cb_staff_name, cbl_staff_name, txt_staffnamemul, "Staff");
+    }
+
+    protected void cb_staff_type111_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_staff_type111_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_studentorgby_CheckedChange(object sender, EventArgs e)
+    {
+        SelectAll(cb_studentorgby, cb1_studentorgby, txt_studentorgby, "Student");
+    }
+
+    protected void cbl_branch1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_branch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        ShowChosen(cb_branch, cbl_branch, txt_branch, "Branch");
+        BindList(cbl_or_sem, Select("SELECT DISTINCT current_semester, current_semester FROM registration WHERE batch_year = @p0 AND FIND_IN_SET(branch_code, @p1) ORDER BY 1",
+            ddl_org_batch.SelectedValue, Chosen(cbl_branch)));
+        cb_or_sem.Checked = false;
+        cbl_or_sem_SelectedIndexChanged(sender, e);
+    }
+
+    protected void cbl_degree2_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_degree_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        ShowChosen(cb_degree, cbl_degree, txt_degree, "Degree");
+        BindBranches(cbl_degree, cb_branch, cbl_branch, txt_branch);
+        cbl_branch_SelectedIndexChanged(sender, e);
+    }
+
+    protected void cbl_itemname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_or_sem_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        ShowChosen(cb_or_sem, cbl_or_sem, txt_org_sem, "Semester");
+        BindList(cb1_studentorgby, Select("SELECT roll_no, stud_name FROM registration WHERE batch_year = @p0 AND FIND_IN_SET(branch_code, @p1) AND FIND_IN_SET(current_semester, @p2) ORDER BY stud_name",
+            ddl_org_batch.SelectedValue, Chosen(cbl_branch), Chosen(cbl_or_sem)));
+        cb_studentorgby.Checked = false;
+        ShowChosen(cb_studentorgby, cb1_studentorgby, txt_studentorgby, "Student");
+    }
+
+    protected void cbl_prsnt_branch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_staff_dept11_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_staff_desn11_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void chkaward_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void chkboxSelectAll_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void chkboxSelectAllstaff2_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void chkselect_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_actname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_org_batch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindDegrees(ddl_org_batch, cb_degree, cbl_degree, txt_degree);
+        cbl_degree_SelectedIndexChanged(sender, e);
+    }
+
+    protected void grid11_Rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grid3_Rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grid6_Rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void grid7_Rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void gridadd_OnRowDataBound(object sender, GridViewRowEventArgs e)
+    {
+    }
+
+    protected void gridadd_edulevel_RowCommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void gv3_Rowcommand(object sender, GridViewCommandEventArgs e)
+    {
+    }
+
+    protected void lnk_com_particate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnk_locationmul_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnk_min_loc_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnk_patici_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnk_prest_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void pop_add_staff_stud_othrclose1_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void pop_add_staff_stud_othrclose_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void rdb1_CheckedChanged(object sender, EventArgs e)
+    {
+        ShowCampus();
+    }
+
+    protected void rdb2_CheckedChanged(object sender, EventArgs e)
+    {
+        ShowCampus();
+    }
+
+    protected void rdb_Award_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_Distinguished_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_Membership_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_ReSearch_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_Symposium_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_Tournamentk_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_addothers_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_addstaff_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_addstudent_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_gustCheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_seminor_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_student_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdb_workshop_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdo_addcomp_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdo_multipl_CheckedChanged(object sender, EventArgs e)
+    {
+        ShowDays();
+    }
+
+    protected void rdo_org_staff_Checkedchange(object sender, EventArgs e)
+    {
+        ShowOrganisers();
+    }
+
+    protected void rdo_orgstudent_Checkedchange(object sender, EventArgs e)
+    {
+        ShowOrganisers();
+    }
+
+    protected void rdo_pre_staff_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdo_pre_stud_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdo_prsnt_com_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdo_prsnt_othr_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdo_prsnt_stud_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdo_single_CheckedChanged(object sender, EventArgs e)
+    {
+        ShowDays();
+    }
+
+    protected void rdp_prsnt_staff_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_cmpname1_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_min_action_Changed(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_othr_name_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_pre_Startdate_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txt_pre_enddate_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void txtfd_TextChanged(object sender, EventArgs e)
+    {
+        CheckDates(txtfd);
+    }
+
+    protected void txttd_TextChanged(object sender, EventArgs e)
+    {
+        CheckDates(txttd);
+    }
+
+    protected void ddl_buildname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddl_floorname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_bul_flr_select_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void ImageButton5_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void cb_itm_hdr_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_itm_hdr_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_subhdrname_CheckedChange(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_subhdrname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_addcompanydetails_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void OnRowDeleting_GridView8(object sender, GridViewDeleteEventArgs e)
+    {
+    }
+
+    protected void chkboxSelectAllstaff_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_additem_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_addddd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_prsnt_dept_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_prsnt_dept_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_prsnt_stafftype_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_prsnt_stafftype_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cb_prsnt_design_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cbl_prsnt_design_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_prsnt_studgo_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void chkboxSelectAllstud2_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void GridView13_OnDataBound(object sender, EventArgs e)
+    {
+    }
+
+    protected void GridView13_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+    }
+
+    protected void btn_ins_go_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdbinst_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdbdept_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdbsponser_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void rdbcompany_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+}
