@@ -52,74 +52,58 @@ namespace ASP {
             return __ctrl;
         }
         
+        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControllbl_society() {
-            global::System.Web.UI.WebControls.Label __ctrl;
-            this.lbl_society = new global::System.Web.UI.WebControls.Label();
-            this.lbl_society.ApplyStyleSheetSkin(this);
-            this.lbl_society.ID = "lbl_society";
-            this.lbl_society.Text = "Name Of The Society ";
-            __ctrl = this.lbl_society;
-            return __ctrl;
+            if ((this.lbl_society == null)) {
+                this.BuildControltree_requestmod_eventrequest();
+            }
+            return this.lbl_society;
         }
         
+        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_society() {
-            global::System.Web.UI.WebControls.TextBox __ctrl;
-            this.txt_society = new global::System.Web.UI.WebControls.TextBox();
-            this.txt_society.ApplyStyleSheetSkin(this);
-            this.txt_society.ID = "txt_society";
-            this.txt_society.CssClass = "textbox textbox1 txtheight5";
-            __ctrl = this.txt_society;
-            return __ctrl;
+            if ((this.txt_society == null)) {
+                this.BuildControltree_requestmod_eventrequest();
+            }
+            return this.txt_society;
         }
         
+        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender30() {
-            global::AjaxControlToolkit.FilteredTextBoxExtender __ctrl;
-            this.FilteredTextBoxExtender30 = new global::AjaxControlToolkit.FilteredTextBoxExtender();
-            this.FilteredTextBoxExtender30.ApplyStyleSheetSkin(this);
-            this.FilteredTextBoxExtender30.ID = "FilteredTextBoxExtender30";
-            this.FilteredTextBoxExtender30.TargetControlID = "txt_society";
-            this.FilteredTextBoxExtender30.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
-            this.FilteredTextBoxExtender30.ValidChars = " ";
-            __ctrl = this.FilteredTextBoxExtender30;
-            return __ctrl;
+            if ((this.FilteredTextBoxExtender30 == null)) {
+                this.BuildControltree_requestmod_eventrequest();
+            }
+            return this.FilteredTextBoxExtender30;
         }
         
+        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControllbl_membership() {
-            global::System.Web.UI.WebControls.Label __ctrl;
-            this.lbl_membership = new global::System.Web.UI.WebControls.Label();
-            this.lbl_membership.ApplyStyleSheetSkin(this);
-            this.lbl_membership.ID = "lbl_membership";
-            this.lbl_membership.Text = "Membership Detail";
-            __ctrl = this.lbl_membership;
-            return __ctrl;
+            if ((this.lbl_membership == null)) {
+                this.BuildControltree_requestmod_eventrequest();
+            }
+            return this.lbl_membership;
         }
         
+        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_membership() {
-            global::System.Web.UI.WebControls.TextBox __ctrl;
-            this.txt_membership = new global::System.Web.UI.WebControls.TextBox();
-            this.txt_membership.ApplyStyleSheetSkin(this);
-            this.txt_membership.ID = "txt_membership";
-            this.txt_membership.CssClass = "textbox textbox1 txtheight5";
-            __ctrl = this.txt_membership;
-            return __ctrl;
+            if ((this.txt_membership == null)) {
+                this.BuildControltree_requestmod_eventrequest();
+            }
+            return this.txt_membership;
         }
         
+        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender31() {
-            global::AjaxControlToolkit.FilteredTextBoxExtender __ctrl;
-            this.FilteredTextBoxExtender31 = new global::AjaxControlToolkit.FilteredTextBoxExtender();
-            this.FilteredTextBoxExtender31.ApplyStyleSheetSkin(this);
-            this.FilteredTextBoxExtender31.ID = "FilteredTextBoxExtender31";
-            this.FilteredTextBoxExtender31.TargetControlID = "txt_membership";
-            this.FilteredTextBoxExtender31.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
-            this.FilteredTextBoxExtender31.ValidChars = " ";
-            __ctrl = this.FilteredTextBoxExtender31;
-            return __ctrl;
+            if ((this.FilteredTextBoxExtender31 == null)) {
+                this.BuildControltree_requestmod_eventrequest();
+            }
+            return this.FilteredTextBoxExtender31;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

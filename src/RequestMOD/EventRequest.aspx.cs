@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Globalization;
@@ -198,6 +199,38 @@ public partial class EventRequest : System.Web.UI.Page
         ShowChosen(all, branches, box, "Branch");
     }
 
+    // the page's other messages
+    protected void Message(string text)
+    {
+        lbl_divdown1.Text = text;
+        divdown.Visible = true;
+    }
+
+    // each category and the block of details it asks for (Symposium asks for none beyond the title)
+    Dictionary<RadioButton, Control> CategoryBlocks()
+    {
+        return new Dictionary<RadioButton, Control> {
+            { rdb_Papers, div_Published }, { rdb_Paper, div_present }, { rdb_Patents, div_Patents }, { rdb_Conference, div_Conference },
+            { rdb_seminor, div_seminar }, { rdb_workshop, div_workshop }, { rdb_Award, div_Award }, { rdb_student, div_intership },
+            { rdb_ReSearch, div_research }, { rdb_Membership, div_Membership }, { rdb_Distinguished, div_dis_vist },
+            { rdb_Tournamentk, div_Tournament }, { rdb_Symposium, new Control() }, { rdb_gust, div_gustt }, { RDB_OTHERS, div_rdo_others } };
+    }
+
+    RadioButton Category()
+    {
+        return CategoryBlocks().Keys.FirstOrDefault(r => r.Checked);
+    }
+
+    void ChooseCategory()
+    {
+        btn_go_event.Visible = Category() != null;
+    }
+
+    void BindActionNames()
+    {
+        BindTextValues(ddl_actname, "ActNm");
+    }
+
     // the values of a lookup that begin with what was typed, at most count of them
     static string[] Lookup(string sql, string prefixText, int count)
     {
@@ -218,6 +251,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void CheckBox2_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void GV4_Rowcommand(object sender, GridViewCommandEventArgs e)
@@ -270,6 +304,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void RDB_OTHERS_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void TextBox15_TextChanged(object sender, EventArgs e)
@@ -282,14 +317,26 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btactdeletexit_Click(object sender, EventArgs e)
     {
+        divactdeletedetais.Visible = false;
     }
 
     protected void btn_actadd_Click(object sender, EventArgs e)
     {
+        txt_actiondescription.Text = "";
+        divactionadddetails.Visible = true;
     }
 
     protected void btn_actmin_Click(object sender, EventArgs e)
     {
+        if (ddl_actname.SelectedIndex <= 0)
+        {
+            Message("Select the action name to delete");
+            return;
+        }
+        Execute("DELETE FROM textvaltable WHERE textcriteria = 'ActNm' AND textval = @p0", ddl_actname.SelectedValue);
+        BindActionNames();
+        lbl_actdeletedetail.Text = "Deleted Successfully";
+        divactdeletedetais.Visible = true;
     }
 
     protected void btn_add_indiadd_Click(object sender, EventArgs e)
@@ -314,6 +361,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_divdown_Click(object sender, EventArgs e)
     {
+        divdown.Visible = false;
     }
 
     protected void btn_errorclose_Click(object sender, EventArgs e)
@@ -346,6 +394,22 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_go_event_Click(object sender, EventArgs e)
     {
+        RadioButton category = Category();
+        if (category == null)
+            return;
+        lbl_heading.Text = category.Text.Trim();
+        foreach (KeyValuePair<RadioButton, Control> block in CategoryBlocks())
+            block.Value.Visible = block.Key == category;
+        if (ddl_popuptitle.Items.Count == 0)
+        {
+            BindTextValues(ddl_popuptitle, "Title");
+            BindTextValues(ddl_seminar, "SemTy");
+            BindTextValues(ddl_awdcat, "AwdCt");
+            BindTextValues(ddl_Tournament, "TouTy");
+            BindTextValues(ddl_game, "Game");
+            BindActionNames();
+        }
+        pop_radiodiv.Visible = true;
     }
 
     protected void btn_go_prsntclik_Click(object sender, EventArgs e)
@@ -378,6 +442,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_rdogo_Click(object sender, EventArgs e)
     {
+        pop_radiodiv.Visible = false;
     }
 
     protected void btn_sp_add_Click(object sender, EventArgs e)
@@ -398,6 +463,16 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btnaddactiondescrip_Click(object sender, EventArgs e)
     {
+        string name = txt_actiondescription.Text.Trim();
+        if (name == "")
+        {
+            Message("Enter the action name");
+            return;
+        }
+        Execute("INSERT IGNORE INTO textvaltable (textcriteria, textval) VALUES ('ActNm', @p0)", name);
+        BindActionNames();
+        ddl_actname.SelectedValue = name;
+        divactionadddetails.Visible = false;
     }
 
     protected void btndesc2popadd_Click(object sender, EventArgs e)
@@ -427,6 +502,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btnexiteactiondescrip_Click(object sender, EventArgs e)
     {
+        divactionadddetails.Visible = false;
     }
 
     protected void btngo_Click(object sender, EventArgs e)
@@ -470,6 +546,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cb_pap_prsnt_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void cb_prsnt_branch_ChekedChange(object sender, EventArgs e)
@@ -566,6 +643,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void chkaward_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void chkboxSelectAll_CheckedChanged(object sender, EventArgs e)
@@ -578,10 +656,12 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void chkselect_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void ddl_actname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ViewState["ActionName"] = ddl_actname.SelectedIndex > 0 ? ddl_actname.SelectedValue : "";
     }
 
     protected void ddl_org_batch_SelectedIndexChanged(object sender, EventArgs e)
@@ -658,26 +738,32 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void rdb_Award_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_Distinguished_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_Membership_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_ReSearch_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_Symposium_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_Tournamentk_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_addothers_CheckedChanged(object sender, EventArgs e)
@@ -694,18 +780,22 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void rdb_gustCheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_seminor_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_student_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdb_workshop_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseCategory();
     }
 
     protected void rdo_addcomp_CheckedChanged(object sender, EventArgs e)
