@@ -56,13 +56,22 @@ public partial class EventRequest : System.Web.UI.Page
     }
 
     // a drop-down of the values kept under one criteria, with "Others" last
-    protected void BindTextValues(DropDownList list, string criteria)
+    protected void BindTextValues(DropDownList list, string criteria, bool others = true)
     {
         list.Items.Clear();
         list.Items.Add("Select");
         foreach (DataRow row in Select("SELECT textval FROM textvaltable WHERE textcriteria = @p0 ORDER BY textval", criteria).Rows)
             list.Items.Add(Convert.ToString(row[0]));
-        list.Items.Add("Others");
+        if (others)
+            list.Items.Add("Others");
+    }
+
+    // the action-name dialogs stand in the markup inside the presenters' popup, but serve the category popup's
+    // action-name list (btn_actadd, btn_actmin): they are shown from there
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        pop_radiodiv.Controls.Add(divactionadddetails);
+        pop_radiodiv.Controls.Add(divactdeletedetais);
     }
 
     protected void Page_Load(object sender, EventArgs e)
@@ -228,7 +237,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     void BindActionNames()
     {
-        BindTextValues(ddl_actname, "ActNm");
+        BindTextValues(ddl_actname, "ActNm", false);
     }
 
     // the values of a lookup that begin with what was typed, at most count of them
@@ -323,7 +332,7 @@ public partial class EventRequest : System.Web.UI.Page
     protected void btn_actadd_Click(object sender, EventArgs e)
     {
         txt_actiondescription.Text = "";
-        divactionadddetails.Visible = true;
+        divactionadddetails.Visible = actadd.Visible = true;
     }
 
     protected void btn_actmin_Click(object sender, EventArgs e)
@@ -409,6 +418,7 @@ public partial class EventRequest : System.Web.UI.Page
             BindTextValues(ddl_game, "Game");
             BindActionNames();
         }
+        btn_rdogo.Visible = true;
         pop_radiodiv.Visible = true;
     }
 

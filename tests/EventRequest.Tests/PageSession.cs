@@ -66,7 +66,7 @@ public class PageSession
     // the form field of the control with this ID (its name ends with $ID)
     public string Name(string id)
     {
-        return names.FirstOrDefault(n => n == id || n.EndsWith("$" + id)) ?? throw new KeyNotFoundException(id + " is not on the page");
+        return names.FirstOrDefault(n => n == id || n.EndsWith("$" + id)) ?? names.FirstOrDefault(n => n.Replace('$', '_').EndsWith("_" + id)) ?? throw new KeyNotFoundException(id + " is not on the page");
     }
 
     public string this[string id]
@@ -95,10 +95,12 @@ public class PageSession
         return Post(form);
     }
 
+    // posts back the way the control's own __doPostBack call does
     public Task PostBack(string id)
     {
-        Dictionary<string, string> form = new Dictionary<string, string>(fields) { ["__EVENTTARGET"] = Name(id), ["__EVENTARGUMENT"] = "" };
-        return Post(form);
+        Match tag = Regex.Match(Html, @"<(input|select|a)\b[^>]*\bid=""(?:[^""]*_)?" + id + @"""[^>]*>");
+        Match target = Regex.Match(WebUtility.HtmlDecode(tag.Value), @"__doPostBack\(\\?'([^'\\]+)");
+        return PostBack(target.Success ? target.Groups[1].Value : Name(id), "");
     }
 
     public async Task PostBack(string target, string argument)

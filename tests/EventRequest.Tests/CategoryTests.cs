@@ -1,0 +1,63 @@
+using System.Threading.Tasks;
+
+namespace EventRequest.Tests;
+
+public class CategoryTests
+{
+    static readonly string[] Blocks = { "div_Published", "div_present", "div_Patents", "div_Conference", "div_seminar", "div_workshop",
+        "div_Award", "div_intership", "div_research", "div_Membership", "div_dis_vist", "div_Tournament", "div_gustt", "div_rdo_others" };
+
+    static async Task<PageSession> Details(string category)
+    {
+        PageSession page = await PageSession.Open();
+        page.Check(category);
+        await page.PostBack(category);
+        await page.Click("btn_go_event");
+        return page;
+    }
+
+    [Fact]
+    public async Task PatentsShowOnlyThePatentBlockAndGoKeepsTheNumber()
+    {
+        PageSession page = await Details("rdb_Patents");
+        Assert.True(page.Shows("pop_radiodiv"));
+        Assert.Contains(">Patents</span>", page.Html);
+        foreach (string block in Blocks)
+            Assert.Equal(block == "div_Patents", page.Shows(block));
+        page["txt_patentnumb"] = "IN2027001";
+        await page.Click("btn_rdogo");
+        Assert.False(page.Shows("pop_radiodiv"));
+        await page.Click("btn_go_event");
+        Assert.Equal("IN2027001", page["txt_patentnumb"]);
+    }
+
+    [Fact]
+    public async Task SymposiumShowsNoneOfTheDetailBlocks()
+    {
+        PageSession page = await Details("rdb_Symposium");
+        Assert.True(page.Shows("ddl_popuptitle"));
+        foreach (string block in Blocks)
+            Assert.False(page.Shows(block), block);
+    }
+
+    [Fact]
+    public async Task ActionNamesAreAddedAndRemovedAndAnEmptyNameIsRefused()
+    {
+        PageSession page = await Details("RDB_OTHERS");
+        await page.Click("btn_actadd");
+        Assert.True(page.Shows("divactionadddetails"));
+        page["txt_actiondescription"] = " ";
+        await page.Click("btnaddactiondescrip");
+        Assert.True(page.Shows("divdown"));
+        await page.Click("btn_divdown");
+        page["txt_actiondescription"] = "Quiz Round";
+        await page.Click("btnaddactiondescrip");
+        Assert.False(page.Shows("divactionadddetails"));
+        Assert.Equal("Quiz Round", page["ddl_actname"]);
+        Assert.Equal(1L, PageSession.Scalar("SELECT COUNT(*) FROM textvaltable WHERE textcriteria = 'ActNm' AND textval = 'Quiz Round'"));
+        await page.Click("btn_actmin");
+        Assert.True(page.Shows("divactdeletedetais"));
+        Assert.DoesNotContain(">Quiz Round</option>", page.Html);
+        Assert.Equal(0L, PageSession.Scalar("SELECT COUNT(*) FROM textvaltable WHERE textcriteria = 'ActNm' AND textval = 'Quiz Round'"));
+    }
+}
