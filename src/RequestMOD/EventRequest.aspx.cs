@@ -208,6 +208,41 @@ public partial class EventRequest : System.Web.UI.Page
         ShowChosen(all, branches, box, "Branch");
     }
 
+    // rows the page keeps in its state until Save (grids bind them; their columns follow the grids' Eval names)
+    protected DataTable Rows(string key, params string[] columns)
+    {
+        DataTable table = ViewState[key] as DataTable;
+        if (table == null)
+        {
+            table = new DataTable(key);
+            foreach (string column in columns)
+                table.Columns.Add(column);
+            ViewState[key] = table;
+        }
+        return table;
+    }
+
+    // the actions of the event, one gridadd row each (S.No is the row's place)
+    protected DataTable Actions()
+    {
+        return Rows("Actions", "ActionName", "Description", "Dummy3", "Dummy4", "Location", "Participants", "Presenters");
+    }
+
+    // the gridadd row whose action the action popup, and the participants', presenters' and location popups opened
+    // from it, are choosing for; -1 while the common participants (lnk_com_particate) or the event's location are chosen
+    protected int ActionRow
+    {
+        get { return ViewState["ActionRow"] == null ? -1 : (int)ViewState["ActionRow"]; }
+        set { ViewState["ActionRow"] = value; }
+    }
+
+    // the participants and presenters: Action is the action's S.No, 0 for the common participants;
+    // Role is "Participant" or "Presenter"; Kind is "Staff", "Student", "Individual" or "Company"
+    protected DataTable People()
+    {
+        return Rows("People", "Action", "Role", "Kind", "Code", "Name", "Details", "Attachment");
+    }
+
     // the page's other messages
     protected void Message(string text)
     {
