@@ -298,8 +298,105 @@ public partial class EventRequest : System.Web.UI.Page
         ChooseCategory();
     }
 
+    // the pre-request activities, one GridView2 row each (Dummy is the activity)
+    protected DataTable Activities()
+    {
+        return Rows("Activities", "Dummy", "Description", "StartDate", "EndDate", "RepresentedBy");
+    }
+
+    // a pre-request date that is not a date, or an end date before the start date, is cleared and the date alert shows
+    void CheckPreDates(TextBox changed)
+    {
+        DateTime start, end;
+        if (changed.Text.Trim() != "" && !TryDate(changed.Text, out start)
+            || TryDate(txt_pre_Startdate.Text, out start) && TryDate(txt_pre_enddate.Text, out end) && end < start)
+        {
+            changed.Text = "";
+            alertpopwindow.Visible = true;
+        }
+    }
+
+    void ShowRepresentedBy()
+    {
+        txt_pre_repby.Visible = rdo_pre_staff.Checked;
+        txt_pre_repbystud.Visible = rdo_pre_stud.Checked;
+    }
+
+    // the expenses (GridView7) and the funding by institutions (GridView3), associations (GV3), sponsors (GV4) and
+    // companies (GridView6): Dummy is the name, Dummy1 the description or resource, Dummy2 the amount
+    protected DataTable Amounts(GridView grid)
+    {
+        return Rows("Amounts" + grid.ID, "Dummy", "Dummy1", "Dummy2");
+    }
+
+    // a row without a name, or an amount that is not a number, is refused with a message
+    bool AddAmount(GridView grid, Label label, string name, TextBox detail, TextBox amount)
+    {
+        decimal value;
+        if (name == "")
+        {
+            Message("Enter the " + label.Text);
+            return false;
+        }
+        if (!decimal.TryParse(amount.Text.Trim(), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value))
+        {
+            Message("Enter the amount as a number");
+            return false;
+        }
+        Amounts(grid).Rows.Add(name, detail.Text.Trim(), value.ToString(CultureInfo.InvariantCulture));
+        detail.Text = amount.Text = "";
+        BindAmounts(grid);
+        return true;
+    }
+
+    // S.No is the row's place; the expenses' total shows in lb_expn
+    void BindAmounts(GridView grid)
+    {
+        DataTable rows = Amounts(grid);
+        grid.DataSource = rows;
+        grid.DataBind();
+        grid.Visible = rows.Rows.Count > 0;
+        if (grid == GridView7)
+            lb_expn.Text = "Expense Total: " + rows.Rows.Cast<DataRow>().Sum(r => decimal.Parse((string)r["Dummy2"], CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
+    }
+
+    // a Delete raises the grid's RowCommand, then its RowDeleting, which alone removes the row
+    void DeleteAmount(GridView grid, int row)
+    {
+        Amounts(grid).Rows.RemoveAt(row);
+        BindAmounts(grid);
+    }
+
+    void ShowFunding()
+    {
+        gv33div.Visible = rdbinst.Checked;
+        POP_GV3_DIV.Visible = rdbdept.Checked;
+        POP_GV4_DIV.Visible = rdbsponser.Checked;
+        POP_GV6_DIV.Visible = rdbcompany.Checked;
+    }
+
+    [WebMethod]
+    public static string[] getassocname(string prefixText, int count)
+    {
+        return Lookup("SELECT textval FROM textvaltable WHERE textcriteria = 'Assoc' AND textval LIKE @p0 ORDER BY textval", prefixText, count);
+    }
+
+    // the institutions (the individuals' ones in co_vendormaster)
+    [WebMethod]
+    public static string[] getothername(string prefixText, int count)
+    {
+        return Lookup("SELECT DISTINCT company_name FROM co_vendormaster WHERE vendor_type = 'Indi' AND company_name LIKE @p0 ORDER BY company_name", prefixText, count);
+    }
+
+    [WebMethod]
+    public static string[] getcompname1(string prefixText, int count)
+    {
+        return Lookup("SELECT DISTINCT company_name FROM co_vendormaster WHERE vendor_type = 'Comp' AND company_name LIKE @p0 ORDER BY company_name", prefixText, count);
+    }
+
     protected void GV4_Rowcommand(object sender, GridViewCommandEventArgs e)
     {
+        // Delete is done by the RowDeleting that follows
     }
 
     protected void GridView12_OnRowDataBound(object sender, GridViewRowEventArgs e)
@@ -320,6 +417,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void OnRowDeleting_GV4(object sender, GridViewDeleteEventArgs e)
     {
+        DeleteAmount(GV4, e.RowIndex);
     }
 
     protected void OnRowDeleting_GridView11(object sender, GridViewDeleteEventArgs e)
@@ -328,14 +426,17 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void OnRowDeleting_GridView3(object sender, GridViewDeleteEventArgs e)
     {
+        DeleteAmount(GridView3, e.RowIndex);
     }
 
     protected void OnRowDeleting_GridView6(object sender, GridViewDeleteEventArgs e)
     {
+        DeleteAmount(GridView6, e.RowIndex);
     }
 
     protected void OnRowDeleting_grid7(object sender, GridViewDeleteEventArgs e)
     {
+        DeleteAmount(GridView7, e.RowIndex);
     }
 
     protected void OnRowDeleting_gridadd(object sender, GridViewDeleteEventArgs e)
@@ -344,6 +445,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void OnRowDeleting_gv3(object sender, GridViewDeleteEventArgs e)
     {
+        DeleteAmount(GV3, e.RowIndex);
     }
 
     protected void RDB_OTHERS_CheckedChanged(object sender, EventArgs e)
@@ -357,6 +459,11 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void bt_exp_addnew_Click(object sender, EventArgs e)
     {
+        string name = ddl_expnc_name.SelectedValue == "Others" ? txt_expn_name.Text.Trim() : ddl_expnc_name.SelectedIndex > 0 ? ddl_expnc_name.SelectedValue : "";
+        if (!AddAmount(GridView7, lbl_expn_name, name, txt_expnc_descrp, txt_expnce_amt))
+            return;
+        ddl_expnc_name.SelectedIndex = 0;
+        txt_expn_name.Text = "";
     }
 
     protected void btactdeletexit_Click(object sender, EventArgs e)
@@ -401,6 +508,8 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_dept_go_Click(object sender, EventArgs e)
     {
+        if (AddAmount(GV3, lbl_departmentname, txt_departmentname.Text.Trim(), txt_dept_resource, txt_dept_amt))
+            txt_departmentname.Text = "";
     }
 
     protected void btn_divdown_Click(object sender, EventArgs e)
@@ -422,6 +531,9 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_ex_ad_Click(object sender, EventArgs e)
     {
+        if (ddl_expnc_name.Items.Count == 0)
+            BindTextValues(ddl_expnc_name, "ExpNm");
+        ex_new_div.Visible = div_expence.Visible = true;
     }
 
     protected void btn_exit3_Click(object sender, EventArgs e)
@@ -479,10 +591,24 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_pre_add_Click(object sender, EventArgs e)
     {
+        if (alertpopwindow.Visible)
+            return; // a date was refused in this postback
+        string activity = txt_pre_action.Text.Trim();
+        if (activity == "")
+        {
+            Message("Enter the activity");
+            return;
+        }
+        Activities().Rows.Add(activity, txt_pre_ctname.Text.Trim(), txt_pre_Startdate.Text.Trim(), txt_pre_enddate.Text.Trim(),
+            (rdo_pre_staff.Checked ? txt_pre_repby : txt_pre_repbystud).Text.Trim());
+        txt_pre_action.Text = txt_pre_ctname.Text = txt_pre_Startdate.Text = txt_pre_enddate.Text = txt_pre_repby.Text = txt_pre_repbystud.Text = "";
+        GridView2.DataSource = Activities();
+        GridView2.DataBind();
     }
 
     protected void btn_prerequest_addnew_Click(object sender, EventArgs e)
     {
+        div_prerequest.Visible = true;
     }
 
     protected void btn_rdogo_Click(object sender, EventArgs e)
@@ -492,10 +618,14 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_sp_add_Click(object sender, EventArgs e)
     {
+        if (AddAmount(GridView6, lbl_spn_cmpy, txt_spn_cmpy.Text.Trim(), txt_sp_cont, txt_sp_amt))
+            txt_spn_cmpy.Text = "";
     }
 
     protected void btn_spncmp_go_Click(object sender, EventArgs e)
     {
+        if (AddAmount(GV4, lbl_sponscmp_name, txt_sponscmp_name.Text.Trim(), txt_sponc_contact, txt_sponc_amount))
+            txt_sponscmp_name.Text = "";
     }
 
     protected void btn_staff_go11_Click(object sender, EventArgs e)
@@ -721,14 +851,17 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void grid3_Rowcommand(object sender, GridViewCommandEventArgs e)
     {
+        // Delete is done by the RowDeleting that follows
     }
 
     protected void grid6_Rowcommand(object sender, GridViewCommandEventArgs e)
     {
+        // Delete is done by the RowDeleting that follows
     }
 
     protected void grid7_Rowcommand(object sender, GridViewCommandEventArgs e)
     {
+        // Delete is done by the RowDeleting that follows
     }
 
     protected void gridadd_OnRowDataBound(object sender, GridViewRowEventArgs e)
@@ -741,6 +874,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void gv3_Rowcommand(object sender, GridViewCommandEventArgs e)
     {
+        // Delete is done by the RowDeleting that follows
     }
 
     protected void lnk_com_particate_Click(object sender, EventArgs e)
@@ -864,10 +998,12 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void rdo_pre_staff_CheckedChanged(object sender, EventArgs e)
     {
+        ShowRepresentedBy();
     }
 
     protected void rdo_pre_stud_CheckedChanged(object sender, EventArgs e)
     {
+        ShowRepresentedBy();
     }
 
     protected void rdo_prsnt_com_CheckedChanged(object sender, EventArgs e)
@@ -905,10 +1041,12 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void txt_pre_Startdate_TextChanged(object sender, EventArgs e)
     {
+        CheckPreDates(txt_pre_Startdate);
     }
 
     protected void txt_pre_enddate_TextChanged(object sender, EventArgs e)
     {
+        CheckPreDates(txt_pre_enddate);
     }
 
     protected void txtfd_TextChanged(object sender, EventArgs e)
@@ -1015,21 +1153,27 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_ins_go_Click(object sender, EventArgs e)
     {
+        if (AddAmount(GridView3, lbl_inst_name, txt_inst_name.Text.Trim(), txt_ins_resource, txt_ins_amount))
+            txt_inst_name.Text = "";
     }
 
     protected void rdbinst_CheckedChanged(object sender, EventArgs e)
     {
+        ShowFunding();
     }
 
     protected void rdbdept_CheckedChanged(object sender, EventArgs e)
     {
+        ShowFunding();
     }
 
     protected void rdbsponser_CheckedChanged(object sender, EventArgs e)
     {
+        ShowFunding();
     }
 
     protected void rdbcompany_CheckedChanged(object sender, EventArgs e)
     {
+        ShowFunding();
     }
 }
