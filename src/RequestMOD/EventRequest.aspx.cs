@@ -72,10 +72,29 @@ public partial class EventRequest : System.Web.UI.Page
     {
         pop_radiodiv.Controls.Add(divactionadddetails);
         pop_radiodiv.Controls.Add(divactdeletedetais);
+        // the panels inside evntupdatepanel, many hidden at first, are refreshed with it and through it: else Mono
+        // asks the browser to refresh panels it has not got
+        foreach (UpdatePanel panel in Descendants(evntupdatepanel).OfType<UpdatePanel>())
+        {
+            panel.UpdateMode = UpdatePanelUpdateMode.Conditional;
+            panel.ChildrenAsTriggers = false;
+        }
+    }
+
+    protected static IEnumerable<Control> Descendants(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (Control descendant in Descendants(child))
+                yield return descendant;
+        }
     }
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        // the file upload posts its file only in a full postback
+        ScriptManager1.RegisterPostBackControl(btn_attach);
         if (IsPostBack)
             return;
         rqustn_no_event.Text = Convert.ToString(Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
@@ -91,6 +110,7 @@ public partial class EventRequest : System.Web.UI.Page
         BindList(ddl_org_batch, Select("SELECT DISTINCT batch_year, batch_year FROM registration ORDER BY batch_year DESC"));
         ddl_org_batch_SelectedIndexChanged(ddl_org_batch, e);
         ShowOrganisers();
+        div_attch.Visible = true;
     }
 
     static bool TryDate(string text, out DateTime date)
@@ -502,8 +522,31 @@ public partial class EventRequest : System.Web.UI.Page
     {
     }
 
+    // the files attached to the request (Owner "Request") and to the participants' and presenters' rows
+    protected DataTable Files()
+    {
+        DataTable files = Rows("Files", "Owner", "Name");
+        if (!files.Columns.Contains("Content"))
+            files.Columns.Add("Content", typeof(byte[]));
+        return files;
+    }
+
+    [WebMethod]
+    public static string[] Getnamemm(string prefixText, int count)
+    {
+        return Lookup("SELECT item_name FROM itemmaster WHERE item_name LIKE @p0 ORDER BY item_name", prefixText, count);
+    }
+
     protected void btn_attach_Click(object sender, EventArgs e)
     {
+        if (!fileupload.HasFile)
+        {
+            Message("Choose the file to attach");
+            return;
+        }
+        DataTable files = Files();
+        files.Rows.Add("Request", fileupload.FileName, fileupload.FileBytes);
+        lbl_attachment.Text = "Attachment: " + string.Join(", ", files.Rows.Cast<DataRow>().Where(r => (string)r["Owner"] == "Request").Select(r => r["Name"]));
     }
 
     protected void btn_dept_go_Click(object sender, EventArgs e)
@@ -538,6 +581,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_exit3_Click(object sender, EventArgs e)
     {
+        itemnamediv.Visible = false;
     }
 
     protected void btn_go1stud_Click(object sender, EventArgs e)
@@ -587,6 +631,22 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_ok1_Click(object sender, EventArgs e)
     {
+        DataListItem[] chosen = DataList1.Items.Cast<DataListItem>().Where(i => ((CheckBox)i.FindControl("CheckBox2")).Checked).ToArray();
+        if (chosen.Length == 0)
+        {
+            Label12.Text = "Select the items to add";
+            Label12.Visible = true;
+            return;
+        }
+        DataTable items = Rows("Items", "Code", "Name");
+        foreach (DataListItem item in chosen)
+        {
+            string code = ((Label)item.FindControl("lbl_itemcode")).Text;
+            if (!items.Rows.Cast<DataRow>().Any(r => (string)r["Code"] == code))
+                items.Rows.Add(code, ((Label)item.FindControl("lbl_itemname")).Text);
+        }
+        lbl_items.Text = string.Join(", ", items.Rows.Cast<DataRow>().Select(r => r["Name"]));
+        itemnamediv.Visible = false;
     }
 
     protected void btn_pre_add_Click(object sender, EventArgs e)
@@ -680,8 +740,17 @@ public partial class EventRequest : System.Web.UI.Page
         divactionadddetails.Visible = false;
     }
 
+    // the items whose names hold the search text, or else the item names chosen in the list
     protected void btngo_Click(object sender, EventArgs e)
     {
+        string search = txt_itemsearch.Text.Trim();
+        DataTable found = Select("SELECT item_code AS ItemCode, item_name AS ItemName FROM itemmaster WHERE " +
+            (search != "" ? "item_name LIKE @p0" : "FIND_IN_SET(item_code, @p1)") + " ORDER BY item_name", "%" + search + "%", Chosen(cbl_itemname));
+        DataList1.DataSource = found;
+        DataList1.DataBind();
+        div4.Visible = btn_ok1.Visible = found.Rows.Count > 0;
+        Label12.Text = "No items found";
+        Label12.Visible = found.Rows.Count == 0;
     }
 
     protected void cb1_studentorgby_SelectedIndexChanged(object sender, EventArgs e)
@@ -711,6 +780,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cb_itemname_CheckedChange(object sender, EventArgs e)
     {
+        SelectAll(cb_itemname, cbl_itemname, txt_itemname, "Item");
     }
 
     protected void cb_or_sem_checkedchange(object sender, EventArgs e)
@@ -793,6 +863,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cbl_itemname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_itemname, cbl_itemname, txt_itemname, "Item");
     }
 
     protected void cbl_or_sem_SelectedIndexChanged(object sender, EventArgs e)
@@ -1073,22 +1144,35 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void ImageButton5_Click(object sender, ImageClickEventArgs e)
     {
+        itemnamediv.Visible = false;
     }
 
     protected void cb_itm_hdr_CheckedChange(object sender, EventArgs e)
     {
+        SelectAll(cb_itm_hdr, cbl_itm_hdr, txt_itm_hdr, "Header");
+        cbl_itm_hdr_SelectedIndexChanged(sender, e);
     }
 
     protected void cbl_itm_hdr_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_itm_hdr, cbl_itm_hdr, txt_itm_hdr, "Header");
+        BindList(cbl_subhdrname, Select("SELECT subheader_code, subheader_name FROM itemsubheader WHERE FIND_IN_SET(header_code, @p0) ORDER BY subheader_name",
+            Chosen(cbl_itm_hdr)));
+        cbl_subhdrname_SelectedIndexChanged(sender, e);
     }
 
     protected void cb_subhdrname_CheckedChange(object sender, EventArgs e)
     {
+        SelectAll(cb_subhdrname, cbl_subhdrname, txt_subhdrname, "Sub Header");
+        cbl_subhdrname_SelectedIndexChanged(sender, e);
     }
 
     protected void cbl_subhdrname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_subhdrname, cbl_subhdrname, txt_subhdrname, "Sub Header");
+        BindList(cbl_itemname, Select("SELECT item_code, item_name FROM itemmaster WHERE FIND_IN_SET(subheader_code, @p0) ORDER BY item_name",
+            Chosen(cbl_subhdrname)));
+        ShowChosen(cb_itemname, cbl_itemname, txt_itemname, "Item");
     }
 
     protected void btn_addcompanydetails_Click(object sender, EventArgs e)
@@ -1105,6 +1189,13 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_additem_Click(object sender, EventArgs e)
     {
+        if (cbl_itm_hdr.Items.Count == 0)
+        {
+            BindList(cbl_itm_hdr, Select("SELECT header_code, header_name FROM itemheader ORDER BY header_name"));
+            cbl_itm_hdr_SelectedIndexChanged(sender, e);
+        }
+        Label12.Visible = false;
+        btn_exit3.Visible = itemnamediv.Visible = true;
     }
 
     protected void btn_addddd_Click(object sender, EventArgs e)

@@ -429,6 +429,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "ddl_org_batch";
         @__ctrl.CssClass = "ddlheight textbox textbox1";
+        @__ctrl.AutoPostBack = true;
         @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_org_batch_SelectedIndexChanged);
 
         return @__ctrl;
