@@ -81,11 +81,14 @@ public partial class EventRequest : System.Web.UI.Page
         }
     }
 
+    // the controls inside a control; a grid's or list's rows are left alone (asking for them builds them too early)
     protected static IEnumerable<Control> Descendants(Control parent)
     {
         foreach (Control child in parent.Controls)
         {
             yield return child;
+            if (child is BaseDataBoundControl || child is BaseDataList)
+                continue;
             foreach (Control descendant in Descendants(child))
                 yield return descendant;
         }
@@ -95,6 +98,7 @@ public partial class EventRequest : System.Web.UI.Page
     {
         // the file upload posts its file only in a full postback
         ScriptManager1.RegisterPostBackControl(btn_attach);
+        PrepareActionPlan();
         if (IsPostBack)
             return;
         rqustn_no_event.Text = Convert.ToString(Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
@@ -459,8 +463,89 @@ public partial class EventRequest : System.Web.UI.Page
         DeleteAmount(GridView7, e.RowIndex);
     }
 
+    // every request: the action plan's and the location popup's controls as the page's state asks
+    void PrepareActionPlan()
+    {
+        lnk_com_particate.Visible = rdo_commpati.Checked;
+        ShowOtherActionName();
+        // the row scripts (checkForm) find a row's times by IDs ending in txt_start/txt_end
+        gridadd.ClientIDMode = ClientIDMode.AutoID;
+        // Mono's partial rendering lists the location popup's UpdatePanels among the panels to refresh, which the
+        // browser rejects while the popup is not on the page yet: its openers post the whole page
+        ScriptManager1.RegisterPostBackControl(lnk_min_loc);
+        ScriptManager1.RegisterPostBackControl(lnk_locationmul);
+        // closelocation() hides the location popup in the browser only: it stays open only through its own handlers
+        // (which show it again) and the Ok of a message it gave
+        if (!divdown.Visible)
+            pop_bul_flr_room.Visible = false;
+    }
+
+    // txt_act_namenew shows while "Others" is the action name (client actinnam does it as the name changes)
+    void ShowOtherActionName()
+    {
+        txt_act_namenew.Attributes["style"] = ddl_act_namenew.SelectedValue == "Others" ? "display: block;" : "display: none;";
+    }
+
+    // the start and end times typed in gridadd's rows, kept in Actions() before the grid changes
+    void KeepTimes()
+    {
+        DataTable actions = Actions();
+        foreach (GridViewRow row in gridadd.Rows)
+            if (row.RowIndex < actions.Rows.Count)
+            {
+                actions.Rows[row.RowIndex]["Dummy3"] = ((TextBox)row.FindControl("txt_start")).Text;
+                actions.Rows[row.RowIndex]["Dummy4"] = ((TextBox)row.FindControl("txt_end")).Text;
+            }
+    }
+
+    void ShowActions()
+    {
+        gridadd.DataSource = Actions();
+        gridadd.DataBind();
+    }
+
+    // how many People() an action (its S.No) has in a role
+    int CountPeople(int sno, string role)
+    {
+        return People().Rows.Cast<DataRow>().Count(p => Convert.ToString(p["Action"]) == sno.ToString(CultureInfo.InvariantCulture) && Convert.ToString(p["Role"]) == role);
+    }
+
+    // a list of the location popup: "Select" first, then the rows
+    static void BindPlaces(DropDownList list, DataTable rows)
+    {
+        BindList(list, rows);
+        list.Items.Insert(0, new ListItem("Select", ""));
+    }
+
+    // the location popup, for the event (ActionRow -1) or for the action ActionRow
+    void OpenLocation()
+    {
+        BindPlaces(ddl_buildname, Select("SELECT build_code, build_name FROM building ORDER BY build_name"));
+        ddl_buildname_SelectedIndexChanged(ddl_buildname, EventArgs.Empty);
+    }
+
+    // an action goes with its people; the people of later actions move up with their rows
+    void RemoveAction(int row)
+    {
+        Actions().Rows.RemoveAt(row);
+        int deleted = row + 1;
+        foreach (DataRow person in People().Rows.Cast<DataRow>().ToArray())
+        {
+            int action = Convert.ToInt32(person["Action"], CultureInfo.InvariantCulture);
+            if (action == deleted)
+                People().Rows.Remove(person);
+            else if (action > deleted)
+                person["Action"] = (action - 1).ToString(CultureInfo.InvariantCulture);
+        }
+    }
+
     protected void OnRowDeleting_gridadd(object sender, GridViewDeleteEventArgs e)
     {
+        KeepTimes();
+        RemoveAction(e.RowIndex);
+        txt_min_action.Text = Actions().Rows.Count.ToString(CultureInfo.InvariantCulture);
+        poprdoview.Visible = false;
+        ShowActions();
     }
 
     protected void OnRowDeleting_gv3(object sender, GridViewDeleteEventArgs e)
@@ -590,6 +675,20 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_go_addddnew_Click(object sender, EventArgs e)
     {
+        string name = ddl_act_namenew.SelectedValue == "Others" ? txt_act_namenew.Text.Trim() : ddl_act_namenew.SelectedIndex > 0 ? ddl_act_namenew.SelectedValue : "";
+        if (name == "")
+        {
+            Message("Select the action name");
+            return;
+        }
+        KeepTimes();
+        DataRow action = Actions().Rows[ActionRow];
+        action["ActionName"] = name;
+        action["Description"] = txt_act_description.Text.Trim();
+        action["Participants"] = CountPeople(ActionRow + 1, "Participant");
+        action["Presenters"] = CountPeople(ActionRow + 1, "Presenter");
+        poprdoview.Visible = false;
+        ShowActions();
     }
 
     protected void btn_go_event_Click(object sender, EventArgs e)
@@ -623,6 +722,21 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_min_Action_Click(object sender, EventArgs e)
     {
+        int count;
+        if (!int.TryParse(txt_min_action.Text.Trim(), out count) || count < 1)
+        {
+            Message("Enter the number of actions");
+            return;
+        }
+        KeepTimes();
+        DataTable actions = Actions();
+        while (actions.Rows.Count < count)
+            actions.Rows.Add(actions.NewRow());
+        while (actions.Rows.Count > count)
+            RemoveAction(actions.Rows.Count - 1);
+        txt_min_action.Text = count.ToString(CultureInfo.InvariantCulture);
+        poprdoview.Visible = false;
+        ShowActions();
     }
 
     protected void btn_min_Click(object sender, EventArgs e)
@@ -720,10 +834,13 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btndescpopadd_Click(object sender, EventArgs e)
     {
+        txt_act_description.Text = txt_description11.Text.Trim();
+        imgdiv33.Visible = false;
     }
 
     protected void btndescpopexit_Click(object sender, EventArgs e)
     {
+        imgdiv33.Visible = false;
     }
 
     protected void btnerrclose1_Click(object sender, EventArgs e)
@@ -937,10 +1054,36 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void gridadd_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        DataRowView action = (DataRowView)e.Row.DataItem;
+        ((TextBox)e.Row.FindControl("txtactname")).Text = Convert.ToString(action["ActionName"]);
+        ((TextBox)e.Row.FindControl("txt_descri")).Text = Convert.ToString(action["Description"]);
+        ((TextBox)e.Row.FindControl("txt_loc")).Text = Convert.ToString(action["Location"]);
+        ((TextBox)e.Row.FindControl("txt_noact")).Text = Convert.ToString(action["Participants"]);
+        ((TextBox)e.Row.FindControl("txt_noconper")).Text = Convert.ToString(action["Presenters"]);
+        // "Edit" is not a built-in GridView command name: GridView's own Edit would need RowEditing
+        Label edit = (Label)e.Row.FindControl("lbladdd");
+        edit.Attributes["onclick"] = Page.ClientScript.GetPostBackEventReference(gridadd, "EditAction$" + e.Row.RowIndex);
+        edit.Style["cursor"] = "pointer";
     }
 
     protected void gridadd_edulevel_RowCommand(object sender, GridViewCommandEventArgs e)
     {
+        int row;
+        if (e.CommandName != "EditAction" || !int.TryParse(Convert.ToString(e.CommandArgument), out row) || row >= Actions().Rows.Count)
+            return;
+        KeepTimes();
+        ActionRow = row;
+        DataRow action = Actions().Rows[row];
+        string name = Convert.ToString(action["ActionName"]);
+        BindTextValues(ddl_act_namenew, "ActNm");
+        ListItem chosen = ddl_act_namenew.Items.FindByText(name == "" ? "Select" : name) ?? ddl_act_namenew.Items.FindByText("Others");
+        ddl_act_namenew.SelectedValue = chosen.Value;
+        txt_act_namenew.Text = chosen.Text == "Others" ? name : "";
+        ShowOtherActionName();
+        txt_act_description.Text = Convert.ToString(action["Description"]);
+        poprdoview.Visible = lnk_locationmul.Visible = true;
     }
 
     protected void gv3_Rowcommand(object sender, GridViewCommandEventArgs e)
@@ -950,22 +1093,31 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void lnk_com_particate_Click(object sender, EventArgs e)
     {
+        ActionRow = -1;
+        poprdoview.Visible = false;
+        pop_add_staff_stud_othr.Visible = true;
     }
 
     protected void lnk_locationmul_Click(object sender, EventArgs e)
     {
+        OpenLocation();
     }
 
     protected void lnk_min_loc_Click(object sender, EventArgs e)
     {
+        ActionRow = -1;
+        poprdoview.Visible = false;
+        OpenLocation();
     }
 
     protected void lnk_patici_Click(object sender, EventArgs e)
     {
+        pop_add_staff_stud_othr.Visible = true;
     }
 
     protected void lnk_prest_Click(object sender, EventArgs e)
     {
+        pop_add_staff_stud_othr1.Visible = true;
     }
 
     protected void pop_add_staff_stud_othrclose1_Click(object sender, ImageClickEventArgs e)
@@ -1104,6 +1256,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void txt_min_action_Changed(object sender, EventArgs e)
     {
+        btn_min_Action_Click(sender, e);
     }
 
     protected void txt_othr_name_TextChanged(object sender, EventArgs e)
@@ -1132,14 +1285,33 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void ddl_buildname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindPlaces(ddl_floorname, Select("SELECT floor_code, floor_name FROM floor WHERE build_code = @p0 ORDER BY floor_name", ddl_buildname.SelectedValue));
+        ddl_floorname_SelectedIndexChanged(sender, e);
     }
 
     protected void ddl_floorname_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindPlaces(ddl_roomname, Select("SELECT room_code, room_name FROM room WHERE floor_code = @p0 ORDER BY room_name", ddl_floorname.SelectedValue));
+        pop_bul_flr_room.Visible = true;
     }
 
     protected void btn_bul_flr_select_Click(object sender, EventArgs e)
     {
+        pop_bul_flr_room.Visible = ddl_roomname.SelectedIndex <= 0;
+        if (pop_bul_flr_room.Visible)
+        {
+            Message("Select the room");
+            return;
+        }
+        string place = ddl_buildname.SelectedItem.Text + " - " + ddl_floorname.SelectedItem.Text + " - " + ddl_roomname.SelectedItem.Text;
+        if (ActionRow < 0)
+        {
+            txt_min_location.Text = place;
+            return;
+        }
+        KeepTimes();
+        Actions().Rows[ActionRow]["Location"] = place;
+        ShowActions();
     }
 
     protected void ImageButton5_Click(object sender, ImageClickEventArgs e)
