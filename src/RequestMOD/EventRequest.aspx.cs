@@ -423,12 +423,341 @@ public partial class EventRequest : System.Web.UI.Page
         // Delete is done by the RowDeleting that follows
     }
 
+    // the staff and the students the participants' and presenters' popups list (their grids' Eval names)
+    const string StaffSql = "SELECT s.staff_code, s.staff_name, d.dept_name, s.staff_code AS appl_id FROM staffmaster s JOIN department d ON d.dept_code = s.dept_code ";
+    const string StudentSql = "SELECT r.roll_no AS Roll_No, r.stud_name AS Stud_Name, CONCAT(g.course_name, ' - ', b.dept_name) AS Dept_Name, r.roll_no AS app_no " +
+        "FROM registration r JOIN branch b ON b.branch_code = r.branch_code JOIN degree g ON g.degree_code = b.degree_code ";
+
+    // the participants' popup, for the action ActionRow (the common participants when -1), showing what is kept for it
+    void OpenParticipants()
+    {
+        if (ddl_poupcollege.Items.Count == 0)
+        {
+            BindStaffPickers(ddl_poupcollege, cb_staff_dept11, cbl_staff_dept11, txt_staff_dept11, cb_staff_type111, cbl_staff_type111, txt_staff_type11,
+                cb_staff_desn11, cbl_staff_desn11, txt_staff_desg111);
+            BindStudentPickers(ddl_batch1, cb_degree2, cbl_degree2, txt_degree2, cb_branch1, cbl_branch1, txt_branch2);
+        }
+        lbl_popstaffby.Visible = ddl_popstaffby.Visible = txt_popstaffby.Visible = true;
+        lbl_cnt.Visible = lbl_emptyerror1.Visible = lbl_emptyerror2.Visible = false;
+        ShowKept("Participant", GridView5, GridView1, GridView9, GridView8);
+        ShowParticipantPanel();
+        pop_add_staff_stud_othr.Visible = true;
+    }
+
+    // the presenters' popup, for the action ActionRow, showing what is kept for it
+    void OpenPresenters()
+    {
+        if (ddl_prnst_staff_clg.Items.Count == 0)
+        {
+            BindStaffPickers(ddl_prnst_staff_clg, cb_prsnt_dept, cbl_prsnt_dept, txt_prsnt_dept, cb_prsnt_stafftype, cbl_prsnt_stafftype, txt_prsnt_stafftype,
+                cb_prsnt_design, cbl_prsnt_design, txt_prsnt_design);
+            BindStudentPickers(ddl_prsnt_batch, cb_prsnt_degree, cbl_prsnt_degree, txt_prsnt_degree, cb_presnt_branch, cbl_prsnt_branch, txt_prsnt_branch);
+            BindTextValues(ddl_viewdetails1, "StfCt", false);
+        }
+        Label40.Visible = DropDownList7.Visible = TextBox7.Visible = btn_go_prsntclik.Visible = true;
+        lbl_emptyerror3.Visible = lbl_emptyerror4.Visible = imgdiv44.Visible = false;
+        ShowKept("Presenter", GridView12, GridView13, GridView10, GridView11);
+        ShowPresenterPanel();
+        pop_add_staff_stud_othr1.Visible = true;
+    }
+
+    void ShowParticipantPanel()
+    {
+        popup_selectstaff.Visible = rdb_addstaff.Checked;
+        popupselectstd.Visible = rdb_addstudent.Checked;
+        pop_others.Visible = rdb_addothers.Checked;
+        popcm.Visible = rdo_addcomp.Checked;
+    }
+
+    void ShowPresenterPanel()
+    {
+        div_prsnt_staff.Visible = rdp_prsnt_staff.Checked;
+        div_prsnt_stud.Visible = rdo_prsnt_stud.Checked;
+        div_prsnt_otherss.Visible = rdo_prsnt_othr.Checked;
+        div_pesnt_com.Visible = rdo_prsnt_com.Checked;
+    }
+
+    // the colleges, and every department, staff type and designation, all chosen
+    void BindStaffPickers(DropDownList college, CheckBox allDepts, CheckBoxList depts, TextBox deptBox, CheckBox allTypes, CheckBoxList types, TextBox typeBox,
+        CheckBox allDesigs, CheckBoxList desigs, TextBox desigBox)
+    {
+        BindList(college, Select("SELECT college_code, collname FROM collinfo ORDER BY college_code"));
+        BindList(depts, Select("SELECT dept_code, dept_name FROM department ORDER BY dept_name"));
+        BindList(types, Select("SELECT type_code, type_name FROM stafftype ORDER BY type_name"));
+        BindList(desigs, Select("SELECT desig_code, desig_name FROM designation ORDER BY desig_name"));
+        allDepts.Checked = allTypes.Checked = allDesigs.Checked = true;
+        SelectAll(allDepts, depts, deptBox, "Department");
+        SelectAll(allTypes, types, typeBox, "Staff Type");
+        SelectAll(allDesigs, desigs, desigBox, "Designation");
+    }
+
+    // the batches and the degrees (the batch list posts nothing back: a degree's branches are those of every batch)
+    void BindStudentPickers(DropDownList batch, CheckBox allDegrees, CheckBoxList degrees, TextBox degreeBox, CheckBox allBranches, CheckBoxList branches, TextBox branchBox)
+    {
+        BindList(batch, Select("SELECT DISTINCT batch_year, batch_year FROM registration ORDER BY batch_year DESC"));
+        BindList(degrees, Select("SELECT degree_code, course_name FROM degree ORDER BY course_name"));
+        ShowChosen(allDegrees, degrees, degreeBox, "Degree");
+        BindBranches(degrees, allBranches, branches, branchBox);
+    }
+
+    // staff by name or code when one is typed, else the college's staff of the chosen departments, staff types and designations
+    static DataTable FindStaff(DropDownList college, CheckBoxList depts, CheckBoxList types, CheckBoxList desigs, DropDownList by, TextBox text)
+    {
+        if (text.Text.Trim() != "")
+            return Select(StaffSql + "WHERE " + (by.SelectedValue == "1" ? "s.staff_code" : "s.staff_name") + " LIKE @p0 ORDER BY s.staff_name", text.Text.Trim() + "%");
+        return Select(StaffSql + "WHERE s.college_code = @p0 AND FIND_IN_SET(s.dept_code, @p1) AND FIND_IN_SET(s.type_code, @p2) AND FIND_IN_SET(s.desig_code, @p3) " +
+            "ORDER BY s.staff_name", college.SelectedValue, Chosen(depts), Chosen(types), Chosen(desigs));
+    }
+
+    // a student by roll no when one is typed, else the batch's students of the chosen branches
+    static DataTable FindStudents(DropDownList batch, CheckBoxList branches, string roll)
+    {
+        if (roll != "")
+            return Select(StudentSql + "WHERE r.roll_no = @p0", roll);
+        return Select(StudentSql + "WHERE r.batch_year = @p0 AND FIND_IN_SET(r.branch_code, @p1) ORDER BY r.roll_no", batch.SelectedValue, Chosen(branches));
+    }
+
+    // the staff or students a popup's grid lists, kept (under key) with their Select boxes (Chosen) and staff categories;
+    // those chosen in the list before stay in the new one
+    void ListPeople(GridView grid, string key, DataTable rows, bool chosen)
+    {
+        rows.TableName = key;
+        rows.Columns.Add("Chosen", typeof(bool));
+        rows.Columns.Add("Category");
+        foreach (DataRow row in rows.Rows)
+        {
+            row["Chosen"] = chosen;
+            row["Category"] = "";
+        }
+        DataTable before = KeepChosen(grid, key);
+        if (before != null)
+            foreach (DataRow kept in before.Select("Chosen = true"))
+            {
+                DataRow same = rows.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r[0], kept[0]));
+                if (same == null)
+                    rows.ImportRow(kept);
+                else
+                {
+                    same["Chosen"] = true;
+                    same["Category"] = kept["Category"];
+                }
+            }
+        ViewState[key] = rows;
+        grid.EmptyDataText = chosen ? "" : "No Records Found";
+        grid.PageIndex = 0;
+        ShowPeople(grid, key);
+    }
+
+    void ShowPeople(GridView grid, string key)
+    {
+        DataTable rows = (DataTable)ViewState[key];
+        grid.DataSource = rows;
+        grid.DataBind();
+        foreach (GridViewRow row in grid.Rows)
+            ((CheckBox)row.FindControl("chkup3")).Checked = (bool)rows.Rows[row.DataItemIndex]["Chosen"];
+        if (grid.HeaderRow != null)
+            ((CheckBox)grid.HeaderRow.FindControl("chkboxSelectAll")).Checked = rows.Select("Chosen = false").Length == 0;
+    }
+
+    // the Select boxes (and staff categories) of the grid's page, into its list
+    DataTable KeepChosen(GridView grid, string key)
+    {
+        DataTable rows = ViewState[key] as DataTable;
+        if (rows != null)
+            foreach (GridViewRow row in grid.Rows)
+            {
+                DataRow listed = rows.Rows[grid.PageIndex * grid.PageSize + row.RowIndex];
+                listed["Chosen"] = ((CheckBox)row.FindControl("chkup3")).Checked;
+                DropDownList category = row.FindControl("ddl_categofstaff") as DropDownList;
+                if (category != null)
+                    listed["Category"] = category.SelectedIndex > 0 ? category.SelectedValue : "";
+            }
+        return rows;
+    }
+
+    void TurnPage(GridView grid, string key, int page)
+    {
+        KeepChosen(grid, key);
+        grid.PageIndex = page;
+        ShowPeople(grid, key);
+    }
+
+    void ChooseAll(GridView grid, string key, bool all)
+    {
+        foreach (DataRow row in KeepChosen(grid, key).Rows)
+            row["Chosen"] = all;
+        ShowPeople(grid, key);
+    }
+
+    // the individuals or companies a popup adds (key: role + kind), in their grids' Eval names: Dummy institution or company, Dummy1 person,
+    // Dummy2 address, then street, city, pin, state, country, phone, mail, Dummy10 the attachment's name; Code numbers the person
+    DataTable Persons(string key)
+    {
+        return Rows(key, "Code", "Dummy", "Dummy1", "Dummy2", "Dummy3", "Dummy4", "Dummy5", "Dummy6", "Dummy7", "Dummy8", "Dummy9", "Dummy10", "Dummy11", "Dummy12");
+    }
+
+    // the boxes, in the grid's order, as a new row of the grid (and emptied); the file chosen is kept in Files()
+    void AddPerson(string key, GridView grid, FileUpload upload, params TextBox[] boxes)
+    {
+        int no = (ViewState["PersonNo"] == null ? 0 : (int)ViewState["PersonNo"]) + 1;
+        ViewState["PersonNo"] = no;
+        DataTable rows = Persons(key);
+        DataRow row = rows.Rows.Add(no.ToString(CultureInfo.InvariantCulture));
+        for (int i = 0; i < boxes.Length; i++)
+        {
+            row[i + 1] = boxes[i].Text.Trim();
+            boxes[i].Text = "";
+        }
+        if (upload.HasFile)
+        {
+            row["Dummy10"] = upload.FileName;
+            Files().Rows.Add("Person:" + no, upload.FileName, upload.FileBytes);
+        }
+        grid.DataSource = rows;
+        grid.DataBind();
+    }
+
+    void DeletePerson(string key, GridView grid, int index)
+    {
+        DataTable rows = Persons(key);
+        rows.Rows.RemoveAt(index);
+        grid.DataSource = rows;
+        grid.DataBind();
+    }
+
+    // a required box left empty shows the panel's error label
+    static bool Filled(Label error, string text, params TextBox[] required)
+    {
+        error.Text = text;
+        error.Visible = required.Any(b => b.Text.Trim() == "");
+        return !error.Visible;
+    }
+
+    // the boxes of an individual ("Indi") or company ("Comp") already known, from its institution or company name; a typed person stays
+    static void FillKnown(string type, TextBox name, TextBox person, params TextBox[] boxes)
+    {
+        DataTable known = Select("SELECT person_name, address, street, city, pin, state, country, phone, mail FROM co_vendormaster " +
+            "WHERE vendor_type = @p0 AND company_name = @p1 ORDER BY person_name = @p2 DESC LIMIT 1", type, name.Text.Trim(), person.Text.Trim());
+        if (known.Rows.Count == 0)
+            return;
+        if (person.Text.Trim() == "")
+            person.Text = Convert.ToString(known.Rows[0][0]);
+        for (int i = 0; i < boxes.Length; i++)
+            boxes[i].Text = Convert.ToString(known.Rows[0][i + 1]);
+    }
+
+    // what People() keeps for the action in the role, back in the popup's grids
+    void ShowKept(string role, GridView staff, GridView students, GridView individuals, GridView companies)
+    {
+        DataRow[] kept = People().Select("Action = '" + (ActionRow + 1) + "' AND Role = '" + role + "'");
+        Func<string, DataRow[]> kind = k => kept.Where(p => Equals(p["Kind"], k)).ToArray();
+        Func<string, string> codes = k => string.Join(",", kind(k).Select(p => p["Code"]));
+        ViewState[role + "Staff"] = ViewState[role + "Students"] = null;
+        ListPeople(staff, role + "Staff", Select(StaffSql + "WHERE FIND_IN_SET(s.staff_code, @p0) ORDER BY s.staff_name", codes("Staff")), true);
+        foreach (DataRow row in ((DataTable)ViewState[role + "Staff"]).Rows)
+            row["Category"] = kind("Staff").First(p => Equals(p["Code"], row[0]))["Details"];
+        ShowPeople(staff, role + "Staff");
+        ListPeople(students, role + "Students", Select(StudentSql + "WHERE FIND_IN_SET(r.roll_no, @p0) ORDER BY r.roll_no", codes("Student")), true);
+        foreach (KeyValuePair<string, GridView> grid in new Dictionary<string, GridView> { { "Individual", individuals }, { "Company", companies } })
+        {
+            DataTable rows = Persons(role + grid.Key);
+            rows.Rows.Clear();
+            foreach (DataRow person in kind(grid.Key))
+            {
+                DataRow row = rows.Rows.Add(new object[] { person["Code"] }.Concat(Convert.ToString(person["Details"]).Split('\n')).ToArray());
+                row["Dummy10"] = person["Attachment"];
+            }
+            grid.Value.DataSource = rows;
+            grid.Value.DataBind();
+        }
+    }
+
+    // what is chosen in the popup becomes the action's people in the role (in place of those kept before); the action's row counts them
+    void KeepPeople(string role, GridView staff, GridView students)
+    {
+        string action = (ActionRow + 1).ToString(CultureInfo.InvariantCulture), which = "Action = '" + action + "' AND Role = '" + role + "'";
+        DataTable people = People();
+        foreach (DataRow old in people.Select(which))
+            people.Rows.Remove(old);
+        foreach (DataRow row in KeepChosen(staff, role + "Staff").Select("Chosen = true"))
+            people.Rows.Add(action, role, "Staff", row["staff_code"], row["staff_name"], row["Category"], "");
+        foreach (DataRow row in KeepChosen(students, role + "Students").Select("Chosen = true"))
+            people.Rows.Add(action, role, "Student", row["Roll_No"], row["Stud_Name"], "", "");
+        foreach (string kind in new[] { "Individual", "Company" })
+            foreach (DataRow row in Persons(role + kind).Rows)
+                people.Rows.Add(action, role, kind, row["Code"], row[kind == "Company" ? "Dummy" : "Dummy1"], string.Join("\n", row.ItemArray.Skip(1).Take(10)), row["Dummy10"]);
+        if (ActionRow >= 0 && ActionRow < Actions().Rows.Count)
+            Actions().Rows[ActionRow][role + "s"] = people.Select(which).Length.ToString(CultureInfo.InvariantCulture);
+        DropLooseFiles();
+    }
+
+    // the files of people added in a popup but not kept
+    void DropLooseFiles()
+    {
+        DataTable files = Files();
+        foreach (DataRow file in files.Select("Owner LIKE 'Person:%'"))
+            if (People().Select("Code = '" + Convert.ToString(file["Owner"]).Substring(7) + "' AND Kind IN ('Individual', 'Company')").Length == 0)
+                files.Rows.Remove(file);
+    }
+
+    [WebMethod]
+    public static string[] Getroll(string prefixText, int count)
+    {
+        return Lookup("SELECT roll_no FROM registration WHERE roll_no LIKE @p0 ORDER BY roll_no", prefixText, count);
+    }
+
+    [WebMethod]
+    public static string[] Getstate(string prefixText, int count)
+    {
+        return Lookup("SELECT textval FROM textvaltable WHERE textcriteria = 'State' AND textval LIKE @p0 ORDER BY textval", prefixText, count);
+    }
+
+    [WebMethod]
+    public static string[] getcountry(string prefixText, int count)
+    {
+        return Lookup("SELECT textval FROM textvaltable WHERE textcriteria = 'Cntry' AND textval LIKE @p0 ORDER BY textval", prefixText, count);
+    }
+
+    // the institutions of the individuals already known
+    [WebMethod]
+    public static string[] getothernameprst(string prefixText, int count)
+    {
+        return Lookup("SELECT DISTINCT company_name FROM co_vendormaster WHERE vendor_type = 'Indi' AND company_name LIKE @p0 ORDER BY company_name", prefixText, count);
+    }
+
+    [WebMethod]
+    public static string[] getcompnameprst(string prefixText, int count)
+    {
+        return Lookup("SELECT DISTINCT company_name FROM co_vendormaster WHERE vendor_type = 'Comp' AND company_name LIKE @p0 ORDER BY company_name", prefixText, count);
+    }
+
+    // the persons of the individuals and companies already known
+    [WebMethod]
+    public static string[] getotherpername(string prefixText, int count)
+    {
+        return Lookup("SELECT DISTINCT person_name FROM co_vendormaster WHERE person_name LIKE @p0 ORDER BY person_name", prefixText, count);
+    }
+
+    [WebMethod]
+    public static string[] getotherpername1(string prefixText, int count)
+    {
+        return Lookup("SELECT DISTINCT person_name FROM co_vendormaster WHERE vendor_type = 'Indi' AND person_name LIKE @p0 ORDER BY person_name", prefixText, count);
+    }
+
     protected void GridView12_OnRowDataBound(object sender, GridViewRowEventArgs e)
     {
+        if (e.Row.RowType != DataControlRowType.DataRow)
+            return;
+        DropDownList category = (DropDownList)e.Row.FindControl("ddl_categofstaff");
+        BindTextValues(category, "StfCt", false);
+        string chosen = Convert.ToString(DataBinder.Eval(e.Row.DataItem, "Category"));
+        if (category.Items.FindByValue(chosen) != null)
+            category.SelectedValue = chosen;
     }
 
     protected void GridView12_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
+        TurnPage(GridView12, "PresenterStaff", e.NewPageIndex);
     }
 
     protected void GridView1_OnDataBound(object sender, EventArgs e)
@@ -437,6 +766,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
+        TurnPage(GridView1, "ParticipantStudents", e.NewPageIndex);
     }
 
     protected void OnRowDeleting_GV4(object sender, GridViewDeleteEventArgs e)
@@ -446,6 +776,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void OnRowDeleting_GridView11(object sender, GridViewDeleteEventArgs e)
     {
+        DeletePerson("PresenterCompany", GridView11, e.RowIndex);
     }
 
     protected void OnRowDeleting_GridView3(object sender, GridViewDeleteEventArgs e)
@@ -560,6 +891,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void TextBox15_TextChanged(object sender, EventArgs e)
     {
+        FillKnown("Comp", TextBox15, TextBox14, TextBox16, TextBox17, TextBox18, TextBox19, TextBox20, TextBox21, TextBox22, TextBox23);
     }
 
     protected void bt_exp_addnew_Click(object sender, EventArgs e)
@@ -597,14 +929,22 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_add_indiadd_Click(object sender, EventArgs e)
     {
+        if (Filled(lbl_emptyerror1, "Enter the person name and the institution name", txt_othr_pname1, txt_cmpname1))
+            AddPerson("ParticipantIndividual", GridView9, FileUpload1_part_indi_attch, txt_cmpname1, txt_othr_pname1, tx_compadd, tx_comstr, txt_cmcity, txt_cmpin,
+                txt_cmstste, txt_cmcountry, txt_cmpho, txt_cmmail);
     }
 
     protected void btn_add_prsn_indi_Click(object sender, EventArgs e)
     {
+        if (Filled(lbl_emptyerror3, "Enter the person name and the institution name", txt_othr_pname, txt_othr_name))
+            AddPerson("PresenterIndividual", GridView10, FileUpload_prsnt_ind_atch, txt_othr_name, txt_othr_pname, txt_othr_add, txt_othr_str, txt_othr_city, txt_othr_pin,
+                txt_othr_state, txt_othr_county, txt_othr_ph, txt_othr_mail);
     }
 
     protected void btn_add_prstcomp_Click(object sender, EventArgs e)
     {
+        if (Filled(lbl_emptyerror4, "Enter the company name", TextBox15))
+            AddPerson("PresenterCompany", GridView11, FileUpload1, TextBox15, TextBox14, TextBox16, TextBox17, TextBox18, TextBox19, TextBox20, TextBox21, TextBox22, TextBox23);
     }
 
     // the files attached to the request (Owner "Request") and to the participants' and presenters' rows
@@ -671,6 +1011,10 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_go1stud_Click(object sender, EventArgs e)
     {
+        DataTable found = FindStudents(ddl_batch1, cbl_branch1, txt_rollno1.Text.Trim());
+        lbl_cnt.Text = found.Rows.Count == 0 ? "No Records Found" : "No of Students : " + found.Rows.Count;
+        lbl_cnt.Visible = true;
+        ListPeople(GridView1, "ParticipantStudents", found, false);
     }
 
     protected void btn_go_addddnew_Click(object sender, EventArgs e)
@@ -714,10 +1058,14 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_go_prsntclik_Click(object sender, EventArgs e)
     {
+        KeepPeople("Presenter", GridView12, GridView13);
+        pop_add_staff_stud_othr1.Visible = false;
     }
 
     protected void btn_go_staff_Click(object sender, EventArgs e)
     {
+        KeepPeople("Participant", GridView5, GridView1);
+        pop_add_staff_stud_othr.Visible = false;
     }
 
     protected void btn_min_Action_Click(object sender, EventArgs e)
@@ -741,6 +1089,14 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_min_Click(object sender, EventArgs e)
     {
+        if (ddl_viewdetails1.SelectedIndex <= 0)
+        {
+            Message("Select the staff category to delete");
+            return;
+        }
+        Execute("DELETE FROM textvaltable WHERE textcriteria = 'StfCt' AND textval = @p0", ddl_viewdetails1.SelectedValue);
+        BindTextValues(ddl_viewdetails1, "StfCt", false);
+        TurnPage(GridView12, "PresenterStaff", GridView12.PageIndex);
     }
 
     protected void btn_ok1_Click(object sender, EventArgs e)
@@ -804,10 +1160,12 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_staff_go11_Click(object sender, EventArgs e)
     {
+        ListPeople(GridView5, "ParticipantStaff", FindStaff(ddl_poupcollege, cbl_staff_dept11, cbl_staff_type111, cbl_staff_desn11, ddl_popstaffby, txt_popstaffby), false);
     }
 
     protected void btn_staffgo_Click(object sender, EventArgs e)
     {
+        ListPeople(GridView12, "PresenterStaff", FindStaff(ddl_prnst_staff_clg, cbl_prsnt_dept, cbl_prsnt_stafftype, cbl_prsnt_design, DropDownList7, TextBox7), false);
     }
 
     protected void btnaddactiondescrip_Click(object sender, EventArgs e)
@@ -826,10 +1184,22 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btndesc2popadd_Click(object sender, EventArgs e)
     {
+        string name = txt_description22.Text.Trim();
+        if (name == "")
+        {
+            Message("Enter the staff category");
+            return;
+        }
+        Execute("INSERT IGNORE INTO textvaltable (textcriteria, textval) VALUES ('StfCt', @p0)", name);
+        BindTextValues(ddl_viewdetails1, "StfCt", false);
+        ddl_viewdetails1.SelectedValue = name;
+        imgdiv44.Visible = false;
+        TurnPage(GridView12, "PresenterStaff", GridView12.PageIndex);
     }
 
     protected void btndesc2popexit_Click(object sender, EventArgs e)
     {
+        imgdiv44.Visible = false;
     }
 
     protected void btndescpopadd_Click(object sender, EventArgs e)
@@ -877,6 +1247,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cb_branch1_ChekedChange(object sender, EventArgs e)
     {
+        SelectAll(cb_branch1, cbl_branch1, txt_branch2, "Branch");
     }
 
     protected void cb_branch_checkedchange(object sender, EventArgs e)
@@ -887,6 +1258,8 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cb_degree2_ChekedChange(object sender, EventArgs e)
     {
+        SelectAll(cb_degree2, cbl_degree2, txt_degree2, "Degree");
+        cbl_degree2_SelectedIndexChanged(sender, e);
     }
 
     protected void cb_degree_checkedchange(object sender, EventArgs e)
@@ -913,22 +1286,29 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cb_prsnt_branch_ChekedChange(object sender, EventArgs e)
     {
+        SelectAll(cb_presnt_branch, cbl_prsnt_branch, txt_prsnt_branch, "Branch");
     }
 
     protected void cb_prsnt_degreeChekedChange(object sender, EventArgs e)
     {
+        SelectAll(cb_prsnt_degree, cbl_prsnt_degree, txt_prsnt_degree, "Degree");
+        cb_prsnt_degree_SelectedIndexChanged(sender, e);
     }
 
     protected void cb_prsnt_degree_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_prsnt_degree, cbl_prsnt_degree, txt_prsnt_degree, "Degree");
+        BindBranches(cbl_prsnt_degree, cb_presnt_branch, cbl_prsnt_branch, txt_prsnt_branch);
     }
 
     protected void cb_staff_dept11_CheckedChanged(object sender, EventArgs e)
     {
+        SelectAll(cb_staff_dept11, cbl_staff_dept11, txt_staff_dept11, "Department");
     }
 
     protected void cb_staff_desn11_CheckedChanged(object sender, EventArgs e)
     {
+        SelectAll(cb_staff_desn11, cbl_staff_desn11, txt_staff_desg111, "Designation");
     }
 
     protected void cb_staff_name1_CheckedChange(object sender, EventArgs e)
@@ -943,10 +1323,12 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cb_staff_type111_CheckedChanged(object sender, EventArgs e)
     {
+        SelectAll(cb_staff_type111, cbl_staff_type111, txt_staff_type11, "Staff Type");
     }
 
     protected void cb_staff_type111_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_staff_type111, cbl_staff_type111, txt_staff_type11, "Staff Type");
     }
 
     protected void cb_studentorgby_CheckedChange(object sender, EventArgs e)
@@ -956,6 +1338,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cbl_branch1_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_branch1, cbl_branch1, txt_branch2, "Branch");
     }
 
     protected void cbl_branch_SelectedIndexChanged(object sender, EventArgs e)
@@ -969,6 +1352,8 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cbl_degree2_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_degree2, cbl_degree2, txt_degree2, "Degree");
+        BindBranches(cbl_degree2, cb_branch1, cbl_branch1, txt_branch2);
     }
 
     protected void cbl_degree_SelectedIndexChanged(object sender, EventArgs e)
@@ -994,14 +1379,17 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void cbl_prsnt_branch_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_presnt_branch, cbl_prsnt_branch, txt_prsnt_branch, "Branch");
     }
 
     protected void cbl_staff_dept11_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_staff_dept11, cbl_staff_dept11, txt_staff_dept11, "Department");
     }
 
     protected void cbl_staff_desn11_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_staff_desn11, cbl_staff_desn11, txt_staff_desg111, "Designation");
     }
 
     protected void chkaward_CheckedChanged(object sender, EventArgs e)
@@ -1011,10 +1399,12 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void chkboxSelectAll_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseAll(GridView1, "ParticipantStudents", ((CheckBox)sender).Checked);
     }
 
     protected void chkboxSelectAllstaff2_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseAll(GridView12, "PresenterStaff", ((CheckBox)sender).Checked);
     }
 
     protected void chkselect_CheckedChanged(object sender, EventArgs e)
@@ -1095,7 +1485,7 @@ public partial class EventRequest : System.Web.UI.Page
     {
         ActionRow = -1;
         poprdoview.Visible = false;
-        pop_add_staff_stud_othr.Visible = true;
+        OpenParticipants();
     }
 
     protected void lnk_locationmul_Click(object sender, EventArgs e)
@@ -1112,20 +1502,24 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void lnk_patici_Click(object sender, EventArgs e)
     {
-        pop_add_staff_stud_othr.Visible = true;
+        OpenParticipants();
     }
 
     protected void lnk_prest_Click(object sender, EventArgs e)
     {
-        pop_add_staff_stud_othr1.Visible = true;
+        OpenPresenters();
     }
 
     protected void pop_add_staff_stud_othrclose1_Click(object sender, ImageClickEventArgs e)
     {
+        pop_add_staff_stud_othr1.Visible = false;
+        DropLooseFiles();
     }
 
     protected void pop_add_staff_stud_othrclose_Click(object sender, ImageClickEventArgs e)
     {
+        pop_add_staff_stud_othr.Visible = false;
+        DropLooseFiles();
     }
 
     protected void rdb1_CheckedChanged(object sender, EventArgs e)
@@ -1170,14 +1564,17 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void rdb_addothers_CheckedChanged(object sender, EventArgs e)
     {
+        ShowParticipantPanel();
     }
 
     protected void rdb_addstaff_CheckedChanged(object sender, EventArgs e)
     {
+        ShowParticipantPanel();
     }
 
     protected void rdb_addstudent_CheckedChanged(object sender, EventArgs e)
     {
+        ShowParticipantPanel();
     }
 
     protected void rdb_gustCheckedChanged(object sender, EventArgs e)
@@ -1202,6 +1599,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void rdo_addcomp_CheckedChanged(object sender, EventArgs e)
     {
+        ShowParticipantPanel();
     }
 
     protected void rdo_multipl_CheckedChanged(object sender, EventArgs e)
@@ -1231,14 +1629,17 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void rdo_prsnt_com_CheckedChanged(object sender, EventArgs e)
     {
+        ShowPresenterPanel();
     }
 
     protected void rdo_prsnt_othr_CheckedChanged(object sender, EventArgs e)
     {
+        ShowPresenterPanel();
     }
 
     protected void rdo_prsnt_stud_CheckedChanged(object sender, EventArgs e)
     {
+        ShowPresenterPanel();
     }
 
     protected void rdo_single_CheckedChanged(object sender, EventArgs e)
@@ -1248,10 +1649,12 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void rdp_prsnt_staff_CheckedChanged(object sender, EventArgs e)
     {
+        ShowPresenterPanel();
     }
 
     protected void txt_cmpname1_TextChanged(object sender, EventArgs e)
     {
+        FillKnown("Indi", txt_cmpname1, txt_othr_pname1, tx_compadd, tx_comstr, txt_cmcity, txt_cmpin, txt_cmstste, txt_cmcountry, txt_cmpho, txt_cmmail);
     }
 
     protected void txt_min_action_Changed(object sender, EventArgs e)
@@ -1261,6 +1664,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void txt_othr_name_TextChanged(object sender, EventArgs e)
     {
+        FillKnown("Indi", txt_othr_name, txt_othr_pname, txt_othr_add, txt_othr_str, txt_othr_city, txt_othr_pin, txt_othr_state, txt_othr_county, txt_othr_ph, txt_othr_mail);
     }
 
     protected void txt_pre_Startdate_TextChanged(object sender, EventArgs e)
@@ -1349,14 +1753,18 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_addcompanydetails_Click(object sender, EventArgs e)
     {
+        if (Filled(lbl_emptyerror2, "Enter the company name", TextBox1))
+            AddPerson("ParticipantCompany", GridView8, FileUpload_part_comp_attch, TextBox1, TextBox2, TextBox3, TextBox4, TextBox8, TextBox9, TextBox10, TextBox11, TextBox12, TextBox13);
     }
 
     protected void OnRowDeleting_GridView8(object sender, GridViewDeleteEventArgs e)
     {
+        DeletePerson("ParticipantCompany", GridView8, e.RowIndex);
     }
 
     protected void chkboxSelectAllstaff_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseAll(GridView5, "ParticipantStaff", ((CheckBox)sender).Checked);
     }
 
     protected void btn_additem_Click(object sender, EventArgs e)
@@ -1372,38 +1780,48 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_addddd_Click(object sender, EventArgs e)
     {
+        txt_description22.Text = "";
+        imgdiv44.Visible = true;
     }
 
     protected void cb_prsnt_dept_CheckedChanged(object sender, EventArgs e)
     {
+        SelectAll(cb_prsnt_dept, cbl_prsnt_dept, txt_prsnt_dept, "Department");
     }
 
     protected void cbl_prsnt_dept_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_prsnt_dept, cbl_prsnt_dept, txt_prsnt_dept, "Department");
     }
 
     protected void cb_prsnt_stafftype_CheckedChanged(object sender, EventArgs e)
     {
+        SelectAll(cb_prsnt_stafftype, cbl_prsnt_stafftype, txt_prsnt_stafftype, "Staff Type");
     }
 
     protected void cbl_prsnt_stafftype_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_prsnt_stafftype, cbl_prsnt_stafftype, txt_prsnt_stafftype, "Staff Type");
     }
 
     protected void cb_prsnt_design_CheckedChanged(object sender, EventArgs e)
     {
+        SelectAll(cb_prsnt_design, cbl_prsnt_design, txt_prsnt_design, "Designation");
     }
 
     protected void cbl_prsnt_design_SelectedIndexChanged(object sender, EventArgs e)
     {
+        ShowChosen(cb_prsnt_design, cbl_prsnt_design, txt_prsnt_design, "Designation");
     }
 
     protected void btn_prsnt_studgo_Click(object sender, EventArgs e)
     {
+        ListPeople(GridView13, "PresenterStudents", FindStudents(ddl_prsnt_batch, cbl_prsnt_branch, ""), false);
     }
 
     protected void chkboxSelectAllstud2_CheckedChanged(object sender, EventArgs e)
     {
+        ChooseAll(GridView13, "PresenterStudents", ((CheckBox)sender).Checked);
     }
 
     protected void GridView13_OnDataBound(object sender, EventArgs e)
@@ -1412,6 +1830,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void GridView13_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
+        TurnPage(GridView13, "PresenterStudents", e.NewPageIndex);
     }
 
     protected void btn_ins_go_Click(object sender, EventArgs e)
