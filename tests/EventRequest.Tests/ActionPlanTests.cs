@@ -50,7 +50,7 @@ public class ActionPlanTests
     static int Rows(PageSession page) => Regex.Matches(page.Html, @"id=""[^""]*gridadd_ctl\d+_lbl1sno""").Count;
 
     [Fact]
-    public async Task EditingTheSecondOfThreeActionsFillsItsRowAndKeepsTypedTimes()
+    public async Task EditingTheSecondOfThreeActionsWithTwoParticipantsFillsItsRowAndKeepsTypedTimes()
     {
         PageSession page = await Actions(3);
         Assert.Equal(3, Rows(page));
@@ -67,12 +67,24 @@ public class ActionPlanTests
         Assert.Equal("Main Block - Ground Floor - Seminar Hall", page[Cell(1, "txt_loc")]);
         await page.PostBack("lnk_patici");
         Assert.True(page.Shows("pop_add_staff_stud_othr"));
+        page.Check("rdb_addstudent");
+        await page.PostBack("rdb_addstudent");
+        page["ddl_batch1"] = "2021";
+        page.Check("cbl_degree2_1");
+        await page.PostBack("cbl_degree2_1");
+        page.Check("cb_branch1");
+        await page.PostBack("cb_branch1");
+        await page.Click("btn_go1");
+        page.Check("GridView1_ctl02_chkup3_0");
+        page.Check("GridView1_ctl03_chkup3_1");
+        await page.Click("btn_go_staff");
+        Assert.False(page.Shows("pop_add_staff_stud_othr"));
         await page.Click("btn_go_addddnew");
         Assert.False(page.Shows("poprdoview"));
         Assert.Equal("Keynote Address", page[Cell(1, "txtactname")]);
         Assert.Equal("Opening talk", page[Cell(1, "txt_descri")]);
         Assert.Equal("Main Block - Ground Floor - Seminar Hall", page[Cell(1, "txt_loc")]);
-        Assert.Equal("0", page[Cell(1, "txt_noact")]);
+        Assert.Equal("2", page[Cell(1, "txt_noact")]);
         Assert.Equal("10:00:AM", page[Cell(0, "txt_start")]);
         Assert.Equal("12:00:PM", page[Cell(1, "txt_end")]);
         Assert.Equal("", page[Cell(0, "txtactname")]);
