@@ -102,6 +102,12 @@ public partial class EventRequest : System.Web.UI.Page
         if (IsPostBack)
             return;
         rqustn_no_event.Text = Convert.ToString(Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
+        FirstLoad();
+    }
+
+    // the form as a new request shows it
+    void FirstLoad()
+    {
         TextBox6.Text = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
         BindTextValues(ddlname, "EvNam");
         ddlname.Visible = true;
@@ -112,7 +118,7 @@ public partial class EventRequest : System.Web.UI.Page
         BindList(cbl_staff_name, Select("SELECT staff_code, staff_name FROM staffmaster ORDER BY staff_name"));
         ShowChosen(cb_staff_name, cbl_staff_name, txt_staffnamemul, "Staff");
         BindList(ddl_org_batch, Select("SELECT DISTINCT batch_year, batch_year FROM registration ORDER BY batch_year DESC"));
-        ddl_org_batch_SelectedIndexChanged(ddl_org_batch, e);
+        ddl_org_batch_SelectedIndexChanged(ddl_org_batch, EventArgs.Empty);
         ShowOrganisers();
         div_attch.Visible = true;
     }
@@ -985,16 +991,176 @@ public partial class EventRequest : System.Web.UI.Page
         divdown.Visible = false;
     }
 
+    // what a request needs and lacks, or null when nothing is missing
+    string Missing()
+    {
+        DateTime date;
+        if (ddlname.SelectedIndex <= 0 || ddlname.SelectedValue == "Others" && txtothers.Text.Trim() == "")
+            return "Enter the Event Name";
+        if (!rdb1.Checked && !rdb2.Checked)
+            return "Choose In Campus or Out Campus";
+        if (!TryDate(txtfd.Text, out date) || rdo_multipl.Checked && !TryDate(txttd.Text, out date))
+            return "Enter the Event Date";
+        if (Category() == null)
+            return "Choose the Event Category";
+        if (!Actions().Rows.Cast<DataRow>().Any(a => Convert.ToString(a["ActionName"]) != ""))
+            return "Add at least one Action";
+        return null;
+    }
+
+    // a category block's details as "label: value", in the block's order
+    static string Details(Control block)
+    {
+        List<string> details = new List<string>();
+        string label = "";
+        foreach (Control control in Descendants(block))
+        {
+            TextBox box = control as TextBox;
+            DropDownList list = control as DropDownList;
+            RadioButton radio = control as RadioButton;
+            if (control is Label)
+                label = ((Label)control).Text.Trim();
+            else if (box != null && box.Text.Trim() != "")
+                details.Add(label + ": " + box.Text.Trim());
+            else if (list != null && list.SelectedIndex > 0 && list.SelectedValue != "Others")
+                details.Add(label + ": " + list.SelectedValue);
+            else if (radio != null && radio.Checked)
+                details.Add(radio.Text.Trim());
+        }
+        return string.Join("; ", details);
+    }
+
+    static string Chosen(DropDownList list, TextBox others)
+    {
+        return list.SelectedValue == "Others" ? others.Text.Trim() : list.SelectedIndex > 0 ? list.SelectedValue : "";
+    }
+
+    // the request and all its rows, in one transaction; its number is the next free one
+    int SaveRequest()
+    {
+        KeepTimes();
+        DateTime from, to, day;
+        TryDate(txtfd.Text, out from);
+        if (!rdo_multipl.Checked || !TryDate(txttd.Text, out to))
+            to = from;
+        if (!TryDate(TextBox6.Text, out day))
+            day = DateTime.Today;
+        RadioButton category = Category();
+        CheckBoxList organisers = rdo_org_staff.Checked ? cbl_staff_name : cb1_studentorgby;
+        using (MySqlConnection connection = new MySqlConnection(ConnectionString))
+        {
+            connection.Open();
+            using (MySqlTransaction transaction = connection.BeginTransaction())
+            {
+                Func<string, object[], object> run = (sql, args) =>
+                {
+                    MySqlCommand command = Command(connection, sql, args.Select(a => a is DBNull ? "" : a).ToArray());
+                    command.Transaction = transaction;
+                    return command.ExecuteScalar();
+                };
+                int no = Convert.ToInt32(run("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest FOR UPDATE", new object[0]));
+                DataTable items = Rows("Items", "Code", "Name");
+                run("INSERT INTO rq_eventrequest VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, @p19, @p20)", new object[] {
+                    no, day, Chosen(ddlname, txtothers), rdb1.Checked ? "In Campus" : "Out Campus",
+                    rdb2.Checked ? "" : rdo_org_staff.Checked ? "Staff" : "Student",
+                    rdb2.Checked ? "" : string.Join(", ", organisers.Items.Cast<ListItem>().Where(i => i.Selected).Select(i => i.Text)),
+                    rdb2.Checked ? Chosen(ddl_outinstitution, txt_outinstitution) : "", rdb2.Checked ? Chosen(ddl_outorganiser, txt_outorganz) : "",
+                    rdb2.Checked ? txt_otloc.Text.Trim() : "", rdo_single.Checked, from, to, (to - from).Days + 1, category.Text.Trim(),
+                    rdb_popinternatioanl.Checked ? "International" : "National", Chosen(ddl_popuptitle, txt_poprd_title),
+                    Details(CategoryBlocks()[category]), txt_min_endperiod.Text.Trim(), txt_min_location.Text.Trim(), rdo_commpati.Checked,
+                    string.Join(", ", items.Rows.Cast<DataRow>().Select(r => r["Name"])) });
+                DataTable actions = Actions();
+                for (int i = 0; i < actions.Rows.Count; i++)
+                {
+                    DataRow a = actions.Rows[i];
+                    run("INSERT INTO rq_eventaction VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", new object[] { no, i + 1, a["ActionName"],
+                        a["Description"], a["Dummy3"], a["Dummy4"], a["Location"], CountPeople(i + 1, "Participant"), CountPeople(i + 1, "Presenter") });
+                }
+                foreach (DataRow p in People().Rows)
+                    run("INSERT INTO rq_eventperson VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                        new object[] { no, p["Action"], p["Role"], p["Kind"], p["Code"], p["Name"], p["Details"], p["Attachment"] });
+                DataTable activities = Activities();
+                for (int i = 0; i < activities.Rows.Count; i++)
+                {
+                    DataRow a = activities.Rows[i];
+                    run("INSERT INTO rq_eventprerequest VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                        new object[] { no, i + 1, a["Dummy"], a["Description"], a["StartDate"], a["EndDate"], a["RepresentedBy"] });
+                }
+                DataTable expenses = Amounts(GridView7);
+                for (int i = 0; i < expenses.Rows.Count; i++)
+                    run("INSERT INTO rq_eventexpense VALUES (@p0, @p1, @p2, @p3, @p4)",
+                        new object[] { no, i + 1, expenses.Rows[i]["Dummy"], expenses.Rows[i]["Dummy1"], expenses.Rows[i]["Dummy2"] });
+                foreach (KeyValuePair<string, GridView> funding in new Dictionary<string, GridView> {
+                    { "Institution", GridView3 }, { "Association", GV3 }, { "Sponsor", GV4 }, { "Company", GridView6 } })
+                {
+                    DataTable rows = Amounts(funding.Value);
+                    for (int i = 0; i < rows.Rows.Count; i++)
+                        run("INSERT INTO rq_eventfunding VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                            new object[] { no, funding.Key, i + 1, rows.Rows[i]["Dummy"], rows.Rows[i]["Dummy1"], rows.Rows[i]["Dummy2"] });
+                }
+                foreach (DataRow item in items.Rows)
+                    run("INSERT INTO rq_eventitem VALUES (@p0, @p1)", new object[] { no, item["Code"] });
+                foreach (DataRow file in Files().Rows)
+                    run("INSERT INTO rq_eventattachment VALUES (@p0, @p1, @p2)", new object[] { no, file["Name"], file["Content"] });
+                transaction.Commit();
+                return no;
+            }
+        }
+    }
+
+    // the form emptied, with the rows kept in its state, as a new request shows it; the request number stays
+    void ClearForm()
+    {
+        foreach (Control control in Descendants(div_event))
+        {
+            if (control is TextBox && control != rqustn_no_event)
+                ((TextBox)control).Text = "";
+            else if (control is CheckBox)
+                ((CheckBox)control).Checked = false;
+            else if (control is ListControl)
+                ((ListControl)control).ClearSelection();
+            else if (control is GridView)
+            {
+                ((GridView)control).DataSource = null;
+                ((GridView)control).DataBind();
+            }
+        }
+        foreach (string key in ViewState.Keys.Cast<string>().Where(k => ViewState[k] is DataTable || k == "ActionRow").ToList())
+            ViewState.Remove(key);
+        rdb1.Checked = rdo_org_staff.Checked = rdo_commpati.Checked = rdb_popnational.Checked = rdb_addstaff.Checked = rdp_prsnt_staff.Checked = true;
+        lbl_items.Text = "";
+        lbl_attachment.Text = "Attachment";
+        lb_expn.Text = "Expense";
+        div_prerequest.Visible = ex_new_div.Visible = div_expence.Visible = false;
+        ShowFunding();
+        ChooseCategory();
+        FirstLoad();
+    }
+
     protected void btn_errorclose_Click(object sender, EventArgs e)
     {
+        imgdiv2.Visible = false;
     }
 
     protected void btn_event_app_Click(object sender, EventArgs e)
     {
+        string missing = Missing();
+        if (missing != null)
+        {
+            lbl_erroralert1.Text = missing;
+            divclosess.Visible = true;
+            return;
+        }
+        SaveRequest();
+        ClearForm();
+        rqustn_no_event.Text = Convert.ToString(Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
+        lbl_alert.Text = "Saved Successfully";
+        imgdiv2.Visible = true;
     }
 
     protected void btn_event_appclear_Click(object sender, EventArgs e)
     {
+        ClearForm();
     }
 
     protected void btn_ex_ad_Click(object sender, EventArgs e)
@@ -1215,6 +1381,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btnerrclose1_Click(object sender, EventArgs e)
     {
+        divclosess.Visible = false;
     }
 
     protected void btnerrclose_Click(object sender, EventArgs e)

@@ -6,6 +6,8 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using MySqlConnector;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EventRequest.Tests;
 
 // One person's visit to the page: GETs it, keeps its form fields, and posts back a button or an auto-postback control.
