@@ -1168,7 +1168,6 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         @__ctrl.Width = new System.Web.UI.WebControls.Unit(860, System.Web.UI.WebControls.UnitType.Pixel);
         @__ctrl.AllowPaging = true;
         this.__BuildControl__control347(@__ctrl.Columns);
-        @__ctrl.DataBound += new System.EventHandler(this.GridView13_OnDataBound);
         @__ctrl.PageIndexChanging += new System.Web.UI.WebControls.GridViewPageEventHandler(this.GridView13_PageIndexChanging);
         
         return @__ctrl;

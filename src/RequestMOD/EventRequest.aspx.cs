@@ -766,8 +766,13 @@ public partial class EventRequest : System.Web.UI.Page
         TurnPage(GridView12, "PresenterStaff", e.NewPageIndex);
     }
 
+    // lbl_cnt says how many students GridView1 lists
     protected void GridView1_OnDataBound(object sender, EventArgs e)
     {
+        DataTable rows = GridView1.DataSource as DataTable;
+        lbl_cnt.Visible = rows != null;
+        if (rows != null)
+            lbl_cnt.Text = rows.Rows.Count == 0 ? "No Records Found" : "No of Students : " + rows.Rows.Count;
     }
 
     protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
@@ -1177,10 +1182,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void btn_go1stud_Click(object sender, EventArgs e)
     {
-        DataTable found = FindStudents(ddl_batch1, cbl_branch1, txt_rollno1.Text.Trim());
-        lbl_cnt.Text = found.Rows.Count == 0 ? "No Records Found" : "No of Students : " + found.Rows.Count;
-        lbl_cnt.Visible = true;
-        ListPeople(GridView1, "ParticipantStudents", found, false);
+        ListPeople(GridView1, "ParticipantStudents", FindStudents(ddl_batch1, cbl_branch1, txt_rollno1.Text.Trim()), false);
     }
 
     protected void btn_go_addddnew_Click(object sender, EventArgs e)
@@ -1592,6 +1594,7 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void grid11_Rowcommand(object sender, GridViewCommandEventArgs e)
     {
+        // Delete is done by the RowDeleting that follows
     }
 
     protected void grid3_Rowcommand(object sender, GridViewCommandEventArgs e)
@@ -1989,10 +1992,6 @@ public partial class EventRequest : System.Web.UI.Page
     protected void chkboxSelectAllstud2_CheckedChanged(object sender, EventArgs e)
     {
         ChooseAll(GridView13, "PresenterStudents", ((CheckBox)sender).Checked);
-    }
-
-    protected void GridView13_OnDataBound(object sender, EventArgs e)
-    {
     }
 
     protected void GridView13_PageIndexChanging(object sender, GridViewPageEventArgs e)
