@@ -728,13 +728,14 @@ public partial class EventRequest : System.Web.UI.Page
     [WebMethod]
     public static string[] getothernameprst(string prefixText, int count)
     {
-        return Lookup("SELECT DISTINCT company_name FROM co_vendormaster WHERE vendor_type = 'Indi' AND company_name LIKE @p0 ORDER BY company_name", prefixText, count);
+        return getothername(prefixText, count);
     }
 
+    // the companies already known
     [WebMethod]
     public static string[] getcompnameprst(string prefixText, int count)
     {
-        return Lookup("SELECT DISTINCT company_name FROM co_vendormaster WHERE vendor_type = 'Comp' AND company_name LIKE @p0 ORDER BY company_name", prefixText, count);
+        return getcompname1(prefixText, count);
     }
 
     // the persons of the individuals and companies already known

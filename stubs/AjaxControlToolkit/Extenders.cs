@@ -12,7 +12,7 @@ namespace AjaxControlToolkit
     [Flags]
     public enum FilterTypes { Custom = 1, Numbers = 2, UppercaseLetters = 4, LowercaseLetters = 8 }
 
-    public enum PopupControlPopupPosition { Center, Top, Left, Bottom, Right }
+    public enum PopupControlPopupPosition { Bottom }
 
     public abstract class ExtenderControlBase : ExtenderControl
     {
