@@ -1567,9 +1567,11 @@ public partial class EventRequest : System.Web.UI.Page
         ChooseCategory();
     }
 
+    // the select-all box of the participants' (GridView1) or the presenters' (GridView13) student grid
     protected void chkboxSelectAll_CheckedChanged(object sender, EventArgs e)
     {
-        ChooseAll(GridView1, "ParticipantStudents", ((CheckBox)sender).Checked);
+        GridView grid = (GridView)((Control)sender).NamingContainer.NamingContainer;
+        ChooseAll(grid, grid == GridView1 ? "ParticipantStudents" : "PresenterStudents", ((CheckBox)sender).Checked);
     }
 
     protected void chkboxSelectAllstaff2_CheckedChanged(object sender, EventArgs e)
@@ -1988,11 +1990,6 @@ public partial class EventRequest : System.Web.UI.Page
     protected void btn_prsnt_studgo_Click(object sender, EventArgs e)
     {
         ListPeople(GridView13, "PresenterStudents", FindStudents(ddl_prsnt_batch, cbl_prsnt_branch, ""), false);
-    }
-
-    protected void chkboxSelectAllstud2_CheckedChanged(object sender, EventArgs e)
-    {
-        ChooseAll(GridView13, "PresenterStudents", ((CheckBox)sender).Checked);
     }
 
     protected void GridView13_PageIndexChanging(object sender, GridViewPageEventArgs e)
