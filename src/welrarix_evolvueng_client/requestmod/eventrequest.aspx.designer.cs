@@ -733,6 +733,11 @@ namespace ASP {
         </tr>
     </table>
     <br />
+    "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl69 = this.__BuildControlpop_radiodiv();
+            parser.AddParsedSubObject(__ctrl69);
+            parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+    <br />
     <table class=""maindivstyle"" style=""width: 900px;"">
         <tr>
             <td>
@@ -817,6 +822,10 @@ namespace ASP {
             parser.AddParsedSubObject(__ctrl54);
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     </div>
+    "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl70 = this.__BuildControlpoprdoview();
+            parser.AddParsedSubObject(__ctrl70);
+            parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     <br />
     <table style=""width: 230px;"">
         <tr>
@@ -918,14 +927,6 @@ namespace ASP {
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     </center>
     "));
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl69 = this.__BuildControlpop_radiodiv();
-            parser.AddParsedSubObject(__ctrl69);
-            parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
-    "));
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl70 = this.__BuildControlpoprdoview();
-            parser.AddParsedSubObject(__ctrl70);
-            parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
-    "));
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl71 = this.__BuildControlpop_add_staff_stud_othr();
             parser.AddParsedSubObject(__ctrl71);
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
@@ -941,6 +942,32 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl74 = this.__BuildControldivclosess();
             parser.AddParsedSubObject(__ctrl74);
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+    <script type=""text/javascript"">
+        // after each load and partial postback, the box the server has just shown comes into view (on a whole page's
+        // load, once the browser has put back its scroll position); when that box goes, the page goes back
+        var shown = [], back = null;
+        function pageLoad() {
+            var was = shown, box;
+            shown = [];
+            [].forEach.call(document.querySelectorAll("".popupstyle, div[id][style*=rgba], [id$=pop_radiodiv], [id$=poprdoview]""), function (d) {
+                if (d.offsetWidth && shown.push(d.id) && was.indexOf(d.id) < 0)
+                    box = d;
+            });
+            if (document.readyState != ""complete"")
+                addEventListener(""load"", function () { setTimeout(function () { showbox(box); }); });
+            else
+                showbox(box);
+        }
+        function showbox(box) {
+            if (box) {
+                back = [box.id, scrollY];
+                (box.querySelector(""div[style*=White]"") || box).scrollIntoView({ block: ""center"" });
+            } else if (back && shown.indexOf(back[0]) < 0) {
+                scrollTo(0, back[1]);
+                back = null;
+            }
+        }
+    </script>
                   "));
             @__ctrl.Attributes["style"] = "width: 960px; text-align: left;";
         }
