@@ -111,7 +111,6 @@ public partial class EventRequest : System.Web.UI.Page
         TextBox6.Text = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
         BindTextValues(ddlname, "EvNam");
         ddlname.Visible = true;
-        txtothers.Attributes["style"] = "display:none;";
         rdo_single.Checked = true;
         ShowDays();
         ShowCampus();
@@ -810,7 +809,6 @@ public partial class EventRequest : System.Web.UI.Page
     void PrepareActionPlan()
     {
         lnk_com_particate.Visible = rdo_commpati.Checked;
-        ShowOtherActionName();
         // the row scripts (checkForm) find a row's times by IDs ending in txt_start/txt_end
         gridadd.ClientIDMode = ClientIDMode.AutoID;
         // Mono's partial rendering lists the location popup's UpdatePanels among the panels to refresh, which the
@@ -823,10 +821,14 @@ public partial class EventRequest : System.Web.UI.Page
             pop_bul_flr_room.Visible = false;
     }
 
-    // txt_act_namenew shows while "Others" is the action name (client actinnam does it as the name changes)
-    void ShowOtherActionName()
+    // a list's "Others" box shows while "Others" is chosen (the page's scripts, eventname() and the others, do it as the list changes)
+    protected void Page_PreRender(object sender, EventArgs e)
     {
-        txt_act_namenew.Attributes["style"] = ddl_act_namenew.SelectedValue == "Others" ? "display: block;" : "display: none;";
+        foreach (KeyValuePair<DropDownList, TextBox> others in new Dictionary<DropDownList, TextBox> {
+            { ddlname, txtothers }, { ddl_outinstitution, txt_outinstitution }, { ddl_outorganiser, txt_outorganz }, { ddl_popuptitle, txt_poprd_title },
+            { ddl_seminar, txt_seminar }, { ddl_awdcat, txt_awdcat }, { ddl_Tournament, txt_Tournament }, { ddl_game, txt_game },
+            { ddl_expnc_name, txt_expn_name }, { ddl_act_namenew, txt_act_namenew } })
+            others.Value.Style["display"] = others.Key.SelectedValue == "Others" ? "block" : "none";
     }
 
     // the start and end times typed in gridadd's rows, kept in Actions() before the grid changes
@@ -1137,7 +1139,7 @@ public partial class EventRequest : System.Web.UI.Page
         lbl_items.Text = "";
         lbl_attachment.Text = "Attachment";
         lb_expn.Text = "Expense";
-        div_prerequest.Visible = ex_new_div.Visible = div_expence.Visible = false;
+        div_prerequest.Visible = ex_new_div.Visible = div_expence.Visible = pop_radiodiv.Visible = poprdoview.Visible = false;
         ShowFunding();
         ChooseCategory();
         FirstLoad();
@@ -1644,7 +1646,6 @@ public partial class EventRequest : System.Web.UI.Page
         ListItem chosen = ddl_act_namenew.Items.FindByText(name == "" ? "Select" : name) ?? ddl_act_namenew.Items.FindByText("Others");
         ddl_act_namenew.SelectedValue = chosen.Value;
         txt_act_namenew.Text = chosen.Text == "Others" ? name : "";
-        ShowOtherActionName();
         txt_act_description.Text = Convert.ToString(action["Description"]);
         poprdoview.Visible = lnk_locationmul.Visible = true;
     }

@@ -55,6 +55,20 @@ public class SaveClearTests
     }
 
     [Fact]
+    public async Task AnOthersEventNameKeepsItsBoxThroughOtherPostbacksAndIsSaved()
+    {
+        PageSession page = await Filled();
+        page["ddlname"] = "Others";
+        page["txtothers"] = "Robotics Expo";
+        page.Check("rdb2");
+        await page.PostBack("rdb2");
+        Assert.Matches(@"id=""[^""]*txtothers""[^>]*style=""display:block;""", page.Html);
+        long no = Convert.ToInt64(PageSession.Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
+        await page.Click("btn_event_app");
+        Assert.Equal("Robotics Expo", PageSession.Scalar("SELECT event_name FROM rq_eventrequest WHERE req_no = @p0", no));
+    }
+
+    [Fact]
     public async Task ARequestWithoutAnActionNamesWhatIsMissingAndSavesNothing()
     {
         PageSession page = await PageSession.Open();
