@@ -9,7 +9,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using MySqlConnector;
 
-public partial class EventRequest : System.Web.UI.Page
+public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     static string ConnectionString
     {
@@ -96,8 +96,9 @@ public partial class EventRequest : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        // the file upload posts its file only in a full postback
-        ScriptManager1.RegisterPostBackControl(btn_attach);
+        // a file upload posts its file only in a full postback
+        foreach (Control add in new Control[] { btn_attach, btn_add_indiadd, btn_addcompanydetails, btn_add_prsn_indi, btn_add_prstcomp })
+            ScriptManager1.RegisterPostBackControl(add);
         PrepareActionPlan();
         if (IsPostBack)
             return;
@@ -120,6 +121,7 @@ public partial class EventRequest : System.Web.UI.Page
         ddl_org_batch_SelectedIndexChanged(ddl_org_batch, EventArgs.Empty);
         ShowOrganisers();
         div_attch.Visible = true;
+        Session.Remove("Files");
     }
 
     static bool TryDate(string text, out DateTime date)
@@ -961,12 +963,19 @@ public partial class EventRequest : System.Web.UI.Page
             AddPerson("PresenterCompany", GridView11, FileUpload1, TextBox15, TextBox14, TextBox16, TextBox17, TextBox18, TextBox19, TextBox20, TextBox21, TextBox22, TextBox23);
     }
 
-    // the files attached to the request (Owner "Request") and to the participants' and presenters' rows
+    // the files attached to the request (Owner "Request") and to the participants' and presenters' rows, kept in the
+    // session: in the view state every later postback would carry them
     protected DataTable Files()
     {
-        DataTable files = Rows("Files", "Owner", "Name");
-        if (!files.Columns.Contains("Content"))
+        DataTable files = Session["Files"] as DataTable;
+        if (files == null)
+        {
+            files = new DataTable("Files");
+            files.Columns.Add("Owner");
+            files.Columns.Add("Name");
             files.Columns.Add("Content", typeof(byte[]));
+            Session["Files"] = files;
+        }
         return files;
     }
 

@@ -107,6 +107,6 @@ public class AttachmentsTests
     public async Task AddPostsBackInFull()
     {
         PageSession page = await PageSession.Open();
-        Assert.Matches(@"_updateControls\(\[[^\]]*\], \[[^\]]*\], \[[^\]]*'ctl00\$MainContent\$btn_attach'", page.Html);
+        Assert.True(page.PostsBackInFull("btn_attach"));
     }
 }

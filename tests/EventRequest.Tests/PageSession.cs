@@ -91,6 +91,12 @@ public class PageSession
         else fields[name] = Attribute(tag.Value, "value") ?? "on";
     }
 
+    // a control the page posts back in full (a whole form post, with its files) rather than inside its update panel
+    public bool PostsBackInFull(string id)
+    {
+        return Regex.IsMatch(Html, @"_updateControls\(\[[^\]]*\], \[[^\]]*\], \[[^\]]*'" + Regex.Escape(Name(id)) + "'");
+    }
+
     public Task Click(string id)
     {
         Dictionary<string, string> form = new Dictionary<string, string>(fields) { [Name(id)] = "x", ["__EVENTTARGET"] = "" };

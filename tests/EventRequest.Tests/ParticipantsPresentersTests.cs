@@ -132,6 +132,8 @@ public class ParticipantsPresentersTests
         Assert.True(page.Shows("lbl_emptyerror2"));
         page["TextBox1"] = "Zoho";
         page["TextBox2"] = "Mani Vembu";
+        Assert.True(page.PostsBackInFull("btn_addcompanydetails"));
+        Assert.Contains("enctype=\"multipart/form-data\"", page.Html);
         await page.PostFile("btn_addcompanydetails", "FileUpload_part_comp_attch", "brochure.pdf", new byte[] { 37, 80, 68, 70 });
         Assert.False(page.Shows("lbl_emptyerror2"));
         Assert.Equal("Zoho", page["GridView8_ctl02_txtactname"]);

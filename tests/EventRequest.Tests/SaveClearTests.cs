@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 
@@ -39,7 +38,9 @@ public class SaveClearTests
         page["ddl_expnc_name"] = "Food";
         page["txt_expnce_amt"] = "1500";
         await page.Click("bt_exp_addnew");
-        await page.PostFile("btn_attach", "fileupload", "notes.txt", Encoding.ASCII.GetBytes("event notes"));
+        byte[] notes = new byte[2_000_000];
+        new Random(7).NextBytes(notes);
+        await page.PostFile("btn_attach", "fileupload", "notes.txt", notes);
         long no = Convert.ToInt64(PageSession.Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
 
         await page.Click("btn_event_app");
@@ -51,7 +52,7 @@ public class SaveClearTests
             "SELECT CONCAT_WS('|', event_name, campus, from_date, days, category, details) FROM rq_eventrequest WHERE req_no = @p0", no));
         Assert.Equal("Inauguration", PageSession.Scalar("SELECT action_name FROM rq_eventaction WHERE req_no = @p0 AND sno = 1", no));
         Assert.Equal(1500m, PageSession.Scalar("SELECT amount FROM rq_eventexpense WHERE req_no = @p0", no));
-        Assert.Equal("event notes", Encoding.ASCII.GetString((byte[])PageSession.Scalar("SELECT content FROM rq_eventattachment WHERE req_no = @p0 AND file_name = 'notes.txt'", no)));
+        Assert.Equal(notes, (byte[])PageSession.Scalar("SELECT content FROM rq_eventattachment WHERE req_no = @p0 AND file_name = 'notes.txt'", no));
     }
 
     [Fact]
