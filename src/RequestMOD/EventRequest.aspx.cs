@@ -72,6 +72,11 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
     {
         pop_radiodiv.Controls.Add(divactionadddetails);
         pop_radiodiv.Controls.Add(divactdeletedetais);
+        // a person box left for outside its form (the page's fillknown()) fills a known individual or company while its
+        // institution or company is not typed; once it is, that box's own TextChanged fills the form
+        txt_othr_pname1.TextChanged += (s, a) => { if (txt_cmpname1.Text.Trim() == "") txt_cmpname1_TextChanged(s, a); };
+        txt_othr_pname.TextChanged += (s, a) => { if (txt_othr_name.Text.Trim() == "") txt_othr_name_TextChanged(s, a); };
+        TextBox14.TextChanged += (s, a) => { if (TextBox15.Text.Trim() == "") TextBox15_TextChanged(s, a); };
         // the panels inside evntupdatepanel, many hidden at first, are refreshed with it and through it: else Mono
         // asks the browser to refresh panels it has not got
         foreach (UpdatePanel panel in Descendants(evntupdatepanel).OfType<UpdatePanel>())
@@ -640,17 +645,20 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
         return !error.Visible;
     }
 
-    // the boxes of an individual ("Indi") or company ("Comp") already known, from its institution or company name; a typed person stays
+    // the boxes of an individual ("Indi") or company ("Comp") already known, from its institution or company name, or from its
+    // person while no name is typed; a typed person stays
     static void FillKnown(string type, TextBox name, TextBox person, params TextBox[] boxes)
     {
-        DataTable known = Select("SELECT person_name, address, street, city, pin, state, country, phone, mail FROM co_vendormaster " +
-            "WHERE vendor_type = @p0 AND company_name = @p1 ORDER BY person_name = @p2 DESC LIMIT 1", type, name.Text.Trim(), person.Text.Trim());
+        DataTable known = Select("SELECT company_name, person_name, address, street, city, pin, state, country, phone, mail FROM co_vendormaster " +
+            "WHERE vendor_type = @p0 AND (company_name = @p1 OR @p1 = '' AND person_name = @p2) ORDER BY person_name = @p2 DESC LIMIT 1",
+            type, name.Text.Trim(), person.Text.Trim());
         if (known.Rows.Count == 0)
             return;
+        name.Text = Convert.ToString(known.Rows[0][0]);
         if (person.Text.Trim() == "")
-            person.Text = Convert.ToString(known.Rows[0][0]);
+            person.Text = Convert.ToString(known.Rows[0][1]);
         for (int i = 0; i < boxes.Length; i++)
-            boxes[i].Text = Convert.ToString(known.Rows[0][i + 1]);
+            boxes[i].Text = Convert.ToString(known.Rows[0][i + 2]);
     }
 
     // what People() keeps for the action in the role, back in the popup's grids

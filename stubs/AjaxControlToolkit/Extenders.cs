@@ -31,7 +31,7 @@ window.actk = window.actk || {
    var x = new XMLHttpRequest(); x.open('POST', o.url); x.setRequestHeader('Content-Type', 'application/json; charset=utf-8');
    x.onload = function () { var d = JSON.parse(x.responseText).d || []; list.innerHTML = '';
     d.forEach(function (v) { var i = document.createElement('div'); i.className = o.item; i.textContent = v;
-     i.onmousedown = function () { t.value = v; list.style.display = 'none'; t.dispatchEvent(new Event('change')); }; list.appendChild(i); });
+     i.onmousedown = function () { t.value = v; list.style.display = 'none'; }; list.appendChild(i); });
     list.style.display = d.length ? 'block' : 'none'; };
    x.send(JSON.stringify({ prefixText: t.value, count: o.count })); }, o.interval); });
   t.addEventListener('blur', function () { setTimeout(function () { list.style.display = 'none'; }, 200); }); },

@@ -124,6 +124,21 @@ public class ParticipantsPresentersTests
     }
 
     [Fact]
+    public async Task AKnownPersonFillsTheInstitutionAndTheRestOnlyWhileNoInstitutionIsTyped()
+    {
+        PageSession page = await Open("lnk_prest");
+        await Choose(page, "rdo_prsnt_othr");
+        page["txt_othr_pname"] = "Ravi Shankar";
+        await page.PostBack("txt_othr_pname");
+        Assert.Equal("Anna University", page["txt_othr_name"]);
+        Assert.Equal("Chennai", page["txt_othr_city"]);
+        page["txt_othr_city"] = "Madurai";
+        page["txt_othr_pname"] = "Ravi";
+        await page.PostBack("txt_othr_pname");
+        Assert.Equal("Madurai", page["txt_othr_city"]);
+    }
+
+    [Fact]
     public async Task ACompanyKeepsItsAttachmentAndDeleteRemovesIt()
     {
         PageSession page = await Open("lnk_patici");
@@ -197,11 +212,11 @@ public class ParticipantsPresentersTests
     {
         PageSession page = await Open("lnk_prest");
         await Choose(page, "rdo_prsnt_com");
-        page["TextBox14"] = "Priya Menon";
+        page["TextBox14"] = "Meera Das";
         await page.Click("btn_add_prstcomp");
         Assert.True(page.Shows("lbl_emptyerror4"));
         Assert.False(page.Shows("GridView11_ctl02_txtactname"));
-        Assert.Equal("Priya Menon", page["TextBox14"]);
+        Assert.Equal("Meera Das", page["TextBox14"]);
     }
 
     [Fact]
