@@ -77,6 +77,10 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
         txt_othr_pname1.TextChanged += (s, a) => { if (txt_cmpname1.Text.Trim() == "") txt_cmpname1_TextChanged(s, a); };
         txt_othr_pname.TextChanged += (s, a) => { if (txt_othr_name.Text.Trim() == "") txt_othr_name_TextChanged(s, a); };
         TextBox14.TextChanged += (s, a) => { if (TextBox15.Text.Trim() == "") TextBox15_TextChanged(s, a); };
+        // a name picked in the organisers' Search boxes is ticked in its list
+        txtissueper.AutoPostBack = txt_studenorgsearch.AutoPostBack = true;
+        txtissueper.TextChanged += (s, a) => TickSearched(txtissueper, cb_staff_name, cbl_staff_name, txt_staffnamemul, "Staff");
+        txt_studenorgsearch.TextChanged += (s, a) => TickSearched(txt_studenorgsearch, cb_studentorgby, cb1_studentorgby, txt_studentorgby, "Student");
         // the panels inside evntupdatepanel, many hidden at first, are refreshed with it and through it: else Mono
         // asks the browser to refresh panels it has not got
         foreach (UpdatePanel panel in Descendants(evntupdatepanel).OfType<UpdatePanel>())
@@ -125,7 +129,7 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
         BindList(ddl_org_batch, Select("SELECT DISTINCT batch_year, batch_year FROM registration ORDER BY batch_year DESC"));
         ddl_org_batch_SelectedIndexChanged(ddl_org_batch, EventArgs.Empty);
         ShowOrganisers();
-        div_attch.Visible = true;
+        div_attch.Visible = mem.Visible = true;
         Session.Remove("Files");
     }
 
@@ -226,6 +230,17 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
         ListItem[] chosen = list.Items.Cast<ListItem>().Where(i => i.Selected).ToArray();
         box.Text = chosen.Length == 0 ? "--Select--" : chosen.Length == 1 ? chosen[0].Text : label + " (" + chosen.Length + ")";
         all.Checked = chosen.Length > 0 && chosen.Length == list.Items.Count;
+    }
+
+    // the name searched is ticked in the list (and the search box emptied) when the list holds it
+    protected static void TickSearched(TextBox search, CheckBox all, CheckBoxList list, TextBox box, string label)
+    {
+        ListItem item = list.Items.FindByText(search.Text.Trim());
+        if (item == null)
+            return;
+        item.Selected = true;
+        search.Text = "";
+        ShowChosen(all, list, box, label);
     }
 
     // the degrees of the students of a batch
@@ -451,6 +466,7 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
         }
         lbl_popstaffby.Visible = ddl_popstaffby.Visible = txt_popstaffby.Visible = true;
         lbl_cnt.Visible = lbl_emptyerror1.Visible = lbl_emptyerror2.Visible = false;
+        ViewState.Remove("ParticipantStudentsFound");
         ShowKept("Participant", GridView5, GridView1, GridView9, GridView8);
         ShowParticipantPanel();
         pop_add_staff_stud_othr.Visible = true;
@@ -776,13 +792,13 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
         TurnPage(GridView12, "PresenterStaff", e.NewPageIndex);
     }
 
-    // lbl_cnt says how many students GridView1 lists
+    // lbl_cnt says how many students the last search of GridView1's students found, and nothing before a search
     protected void GridView1_OnDataBound(object sender, EventArgs e)
     {
-        DataTable rows = GridView1.DataSource as DataTable;
-        lbl_cnt.Visible = rows != null;
-        if (rows != null)
-            lbl_cnt.Text = rows.Rows.Count == 0 ? "No Records Found" : "No of Students : " + rows.Rows.Count;
+        object found = ViewState["ParticipantStudentsFound"];
+        lbl_cnt.Visible = found != null;
+        if (found != null)
+            lbl_cnt.Text = (int)found == 0 ? "No Records Found" : "No of Students : " + found;
     }
 
     protected void GridView1_PageIndexChanging(object sender, GridViewPageEventArgs e)
@@ -1202,7 +1218,9 @@ public partial class EventRequest : System.Web.UI.Page, System.Web.SessionState.
 
     protected void btn_go1stud_Click(object sender, EventArgs e)
     {
-        ListPeople(GridView1, "ParticipantStudents", FindStudents(ddl_batch1, cbl_branch1, txt_rollno1.Text.Trim()), false);
+        DataTable found = FindStudents(ddl_batch1, cbl_branch1, txt_rollno1.Text.Trim());
+        ViewState["ParticipantStudentsFound"] = found.Rows.Count;
+        ListPeople(GridView1, "ParticipantStudents", found, false);
     }
 
     protected void btn_go_addddnew_Click(object sender, EventArgs e)

@@ -16,19 +16,21 @@ public class CategoryTests
         return page;
     }
 
-    [Fact]
-    public async Task PatentsShowOnlyThePatentBlockAndGoKeepsTheNumber()
+    [Theory]
+    [InlineData("rdb_Patents", "Patents", "div_Patents", "txt_patentnumb", "IN2027001")]
+    [InlineData("rdb_Membership", "Membership", "div_Membership", "txt_society", "IEEE")]
+    public async Task ACategoryShowsOnlyItsBlockAndGoKeepsItsValues(string category, string heading, string shown, string box, string value)
     {
-        PageSession page = await Details("rdb_Patents");
+        PageSession page = await Details(category);
         Assert.True(page.Shows("pop_radiodiv"));
-        Assert.Contains(">Patents</span>", page.Html);
+        Assert.Contains(">" + heading + "</span>", page.Html);
         foreach (string block in Blocks)
-            Assert.Equal(block == "div_Patents", page.Shows(block));
-        page["txt_patentnumb"] = "IN2027001";
+            Assert.Equal(block == shown, page.Shows(block));
+        page[box] = value;
         await page.Click("btn_rdogo");
         Assert.False(page.Shows("pop_radiodiv"));
         await page.Click("btn_go_event");
-        Assert.Equal("IN2027001", page["txt_patentnumb"]);
+        Assert.Equal(value, page[box]);
     }
 
     [Fact]

@@ -30,6 +30,18 @@ public class OrganisersTests
     }
 
     [Fact]
+    public async Task AStaffMemberPickedInTheSearchBoxIsTickedAndSaved()
+    {
+        PageSession page = await SaveClearTests.Filled();
+        page["txtissueper"] = "Arun Kumar";
+        await page.PostBack("txtissueper");
+        Assert.Equal("Arun Kumar", page["txt_staffnamemul"]);
+        long no = System.Convert.ToInt64(PageSession.Scalar("SELECT COALESCE(MAX(req_no), 0) + 1 FROM rq_eventrequest"));
+        await page.Click("btn_event_app");
+        Assert.Equal("Arun Kumar", PageSession.Scalar("SELECT organisers FROM rq_eventrequest WHERE req_no = @p0", no));
+    }
+
+    [Fact]
     public async Task OutCampusShowsTheOutsideOrganisersWithOthersLast()
     {
         PageSession page = await PageSession.Open();

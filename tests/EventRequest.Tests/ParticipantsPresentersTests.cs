@@ -32,6 +32,7 @@ public class ParticipantsPresentersTests
         await Choose(page, "rdb_addstudent");
         Assert.True(page.Shows("popupselectstd"));
         Assert.False(page.Shows("popup_selectstaff"));
+        Assert.False(page.Shows("lbl_cnt"));
         page["ddl_batch1"] = "2021";
         page.Check("cbl_degree2_1");
         await page.PostBack("cbl_degree2_1");
@@ -54,6 +55,10 @@ public class ParticipantsPresentersTests
         Assert.DoesNotContain("Bhavya R", Grid(page, "GridView1"));
         Assert.Equal("on", page["GridView1_ctl02_chkup3"]);
         Assert.Equal("on", page["GridView1_ctl03_chkup3"]);
+        Assert.False(page.Shows("lbl_cnt"));
+        page["txt_rollno1"] = "99XX999";
+        await page.Click("btn_go1");
+        Assert.Matches(@"_lbl_cnt""[^>]*>No Records Found<", page.Html);
     }
 
     [Fact]

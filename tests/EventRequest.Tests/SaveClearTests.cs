@@ -10,7 +10,7 @@ public class SaveClearTests
     static long Count(string table) => Convert.ToInt64(PageSession.Scalar("SELECT COUNT(*) FROM " + table));
 
     // a request with all a request needs: an event name, a date, a category and one named action
-    static async Task<PageSession> Filled()
+    internal static async Task<PageSession> Filled()
     {
         PageSession page = await PageSession.Open();
         page["ddlname"] = "Annual Day";
