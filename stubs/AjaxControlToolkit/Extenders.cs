@@ -1,6 +1,7 @@
 // Stand-in for the AjaxControlToolkit, which no package registry here serves. It holds only the members the
 // Event Request page calls; each extender does its work in the browser through a small script that it registers
-// with ScriptManager.RegisterStartupScript, so it also runs after an UpdatePanel's partial postback.
+// with ScriptManager.RegisterStartupScript, so it also runs after an UpdatePanel's partial postback. The autocomplete
+// writes a picked answer in its box as the pick takes the focus away, so the browser raises the box's one change event.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
