@@ -58,6 +58,8 @@ http {
     server {
         listen 127.0.0.1:8080;
         root $top/site;
+        # the site has no icon; a browser asks for one anyway
+        location = /favicon.ico { return 204; }
         location / {
             fastcgi_split_path_info ^(.+\.aspx)(/.+)\$;
             include /etc/nginx/fastcgi_params;
