@@ -185,7 +185,7 @@ namespace ASP {
             FilteredTextBoxExtender17 = @__ctrl;
             @__ctrl.ID = "FilteredTextBoxExtender17";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.Custom;
-            @__ctrl.ValidChars = " ";
+            @__ctrl.ValidChars = " .";
             @__ctrl.TargetControlID = "txt_impact";
 
             return @__ctrl;

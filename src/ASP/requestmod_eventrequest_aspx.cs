@@ -1480,7 +1480,7 @@ this.Eval("Dummy2"), System.Globalization.CultureInfo.CurrentCulture);
                     #line hidden
                     
                     #line 295 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Numbers;
+                    @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Numbers | global::AjaxControlToolkit.FilterTypes.Custom;
                     
                     #line default
                     #line hidden

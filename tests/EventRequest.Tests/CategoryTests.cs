@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 
 namespace EventRequest.Tests;
@@ -31,6 +32,17 @@ public class CategoryTests
         Assert.False(page.Shows("pop_radiodiv"));
         await page.Click("btn_go_event");
         Assert.Equal(value, page[box]);
+    }
+
+    // the box's filter lets a character through if it is among ValidChars and the filter's types hold Custom (1)
+    [Fact]
+    public async Task TheImpactFactorTakesADecimalPoint()
+    {
+        PageSession page = await Details("rdb_Papers");
+        Match filter = Regex.Match(page.Html, @"actk\.filter\(\{""types"":(\d+),""valid"":""([^""]*)"",""target"":""[^""]*_txt_impact""\}\)");
+        Assert.True(filter.Success);
+        Assert.Equal(1, int.Parse(filter.Groups[1].Value) & 1);
+        Assert.Contains(".", filter.Groups[2].Value);
     }
 
     [Fact]
