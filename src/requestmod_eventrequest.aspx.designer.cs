@@ -346,7 +346,7 @@ namespace ASP {
             
             FilteredTextBoxExtender19 = @__ctrl;
             @__ctrl.ID = "FilteredTextBoxExtender19";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = " ";
             @__ctrl.TargetControlID = "txt_patentnumb";
 
@@ -384,7 +384,7 @@ namespace ASP {
             
             FilteredTextBoxExtender20 = @__ctrl;
             @__ctrl.ID = "FilteredTextBoxExtender20";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = " ";
             @__ctrl.TargetControlID = "txt_patentappno";
 
