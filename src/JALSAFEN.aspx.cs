@@ -12,7 +12,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control461), null);
         tf.HeaderText = "S.No";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         tf.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
         this.__BuildControl__control463(tf.ItemStyle);
         return tf;
@@ -55,7 +55,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control465), null);
         tf.HeaderText = "Company Name";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         tf.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
         return tf;
     }
@@ -97,7 +97,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control468), null);
         tf.HeaderText = "Person Name";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -138,7 +138,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control471), null);
         tf.HeaderText = "Address";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -179,7 +179,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control474), null);
         tf.HeaderText = "Street";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -220,7 +220,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control477), null);
         tf.HeaderText = "City";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -261,7 +261,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control480), null);
         tf.HeaderText = "Pin Code";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -302,7 +302,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control483), null);
         tf.HeaderText = "State";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -343,7 +343,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control486), null);
         tf.HeaderText = "Country";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -384,7 +384,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control489), null);
         tf.HeaderText = "Phone No";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -425,7 +425,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control492), null);
         tf.HeaderText = "Mail Id";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     
@@ -518,7 +518,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.WebControls.TemplateField tf = new System.Web.UI.WebControls.TemplateField();
         tf.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod( __BuildControl__control495), null);
         tf.HeaderText = "Attachment";
-        tf.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+        tf.HeaderStyle.BackColor = HeaderColor;
         return tf;
     }
     

@@ -528,7 +528,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TemplateField field = new global::System.Web.UI.WebControls.TemplateField();
             field.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(BuildSerialNumberTemplate), null);
             field.HeaderText = "S.No";
-            field.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
+            field.HeaderStyle.BackColor = HeaderColor;
             field.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Right;
             field.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return field;
@@ -567,7 +567,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TemplateField field = new global::System.Web.UI.WebControls.TemplateField();
             field.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(BuildCompanyNameTemplate), null);
             field.HeaderText = "Company Name";
-            field.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
+            field.HeaderStyle.BackColor = HeaderColor;
             field.HeaderStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
             return field;
         }
@@ -605,7 +605,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TemplateField field = new global::System.Web.UI.WebControls.TemplateField();
             field.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(BuildPersonNameTemplate), null);
             field.HeaderText = "Person Name";
-            field.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
+            field.HeaderStyle.BackColor = HeaderColor;
             return field;
         }
         
@@ -642,7 +642,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.TemplateField field = new global::System.Web.UI.WebControls.TemplateField();
             field.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(BuildAddressTemplate), null);
             field.HeaderText = "Address";
-            field.HeaderStyle.BackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
+            field.HeaderStyle.BackColor = HeaderColor;
             return field;
         }
     }

@@ -558,7 +558,7 @@ namespace ASP
             TemplateField field = new TemplateField();
             field.ItemTemplate = new CompiledBindableTemplateBuilder(itemTemplate, null);
             field.HeaderText = headerText;
-            field.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            field.HeaderStyle.BackColor = HeaderColor;
             return field;
         }
 
@@ -817,7 +817,7 @@ namespace ASP
             TemplateField field = new TemplateField();
             field.ItemTemplate = new CompiledBindableTemplateBuilder(itemTemplate, null);
             field.HeaderText = headerText;
-            field.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            field.HeaderStyle.BackColor = HeaderColor;
             field.HeaderStyle.ForeColor = System.Drawing.Color.White;
             field.ItemStyle.HorizontalAlign = HorizontalAlign.Left;
             field.ItemStyle.Width = Unit.Pixel(width);

@@ -112,7 +112,7 @@ this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
                     #line hidden
                     
                     #line 1741 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+                    @__ctrl.HeaderStyle.BackColor = HeaderColor;
                     
                     #line default
                     #line hidden
@@ -225,7 +225,7 @@ this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
                     #line hidden
                     
                     #line 1755 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+                    @__ctrl.HeaderStyle.BackColor = HeaderColor;
                     
                     #line default
                     #line hidden
@@ -338,7 +338,7 @@ this.Eval("Dummy2"), System.Globalization.CultureInfo.CurrentCulture);
                     #line hidden
                     
                     #line 1768 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+                    @__ctrl.HeaderStyle.BackColor = HeaderColor;
                     
                     #line default
                     #line hidden
@@ -1138,7 +1138,7 @@ this.Eval("Dummy2"), System.Globalization.CultureInfo.CurrentCulture);
                     #line hidden
                     
                     #line 329 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(206)))), ((int)(((byte)(206)))));
+                    @__ctrl.BackColor = System.Drawing.Color.FromArgb(206, 206, 206);
                     
                     #line default
                     #line hidden
@@ -1628,7 +1628,7 @@ global::System.Web.UI.WebControls.Label Container;
                     #line hidden
                     
                     #line 373 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+                    @__ctrl.HeaderStyle.BackColor = HeaderColor;
                     
                     #line default
                     #line hidden
@@ -1746,7 +1746,7 @@ this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
                     #line hidden
                     
                     #line 380 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+                    @__ctrl.HeaderStyle.BackColor = HeaderColor;
                     
                     #line default
                     #line hidden
@@ -1858,7 +1858,7 @@ this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
                     #line hidden
                     
                     #line 394 "C:\Users\Public\Brio\eventrequest.aspx"
-                    @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+                    @__ctrl.HeaderStyle.BackColor = HeaderColor;
                     #line default
                     #line hidden
                     return @__ctrl;

@@ -162,7 +162,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control426), null);
             @__ctrl.HeaderText = "S.No";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control428(@__ctrl.HeaderStyle);
             this.__BuildControl__control429(@__ctrl.ItemStyle);
             return @__ctrl;
@@ -229,7 +229,7 @@ namespace ASP {
             @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control431));
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control433), null);
             @__ctrl.HeaderText = "Select";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control435(@__ctrl.ItemStyle);
             this.__BuildControl__control436(@__ctrl.HeaderStyle);
             return @__ctrl;
@@ -299,7 +299,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control438), null);
             @__ctrl.HeaderText = "Staff Code";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control441(@__ctrl.ItemStyle);
             this.__BuildControl__control442(@__ctrl.HeaderStyle);
             return @__ctrl;
@@ -377,7 +377,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control444), null);
             @__ctrl.HeaderText = "Staff Name";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control447(@__ctrl.ItemStyle);
             this.__BuildControl__control448(@__ctrl.HeaderStyle);
             return @__ctrl;
@@ -431,7 +431,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control450), null);
             @__ctrl.HeaderText = "Department";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control452(@__ctrl.ItemStyle);
             this.__BuildControl__control453(@__ctrl.HeaderStyle);
             return @__ctrl;
@@ -476,7 +476,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control455), null);
             @__ctrl.HeaderText = "Category";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control457(@__ctrl.ItemStyle);
             this.__BuildControl__control458(@__ctrl.HeaderStyle);
             return @__ctrl;

@@ -65,7 +65,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control123), null);
 
             __ctrl.HeaderText = "Resource";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
 
             return __ctrl;
 
@@ -129,7 +129,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control126), null);
 
             __ctrl.HeaderText = "Amount";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
 
             return __ctrl;
 
@@ -208,7 +208,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control116), null);
 
             __ctrl.HeaderText = "S.No";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
 
             this.__BuildControl__control118(__ctrl.ItemStyle);
@@ -273,7 +273,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control120), null);
 
             __ctrl.HeaderText = "Institution Name";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
 
             return __ctrl;
@@ -937,7 +937,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control131), null);
 
             __ctrl.HeaderText = "S.No";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
 
             this.__BuildControl__control133(__ctrl.ItemStyle);
@@ -1003,7 +1003,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control135), null);
 
             __ctrl.HeaderText = "Association Name";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
 
             return __ctrl;
@@ -1068,7 +1068,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control138), null);
 
             __ctrl.HeaderText = "Resource";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
 
             return __ctrl;
 
@@ -1132,7 +1132,7 @@ namespace ASP
             __ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control141), null);
 
             __ctrl.HeaderText = "Amount";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            __ctrl.HeaderStyle.BackColor = HeaderColor;
 
             return __ctrl;
 

@@ -195,7 +195,7 @@ namespace ASP
             
             @__ctrl.HeaderText = "S.No";
             
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
             
@@ -246,7 +246,7 @@ namespace ASP
             
             @__ctrl.HeaderText = "Name";
             
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             
@@ -295,7 +295,7 @@ namespace ASP
             
             @__ctrl.HeaderText = "Resources";
             
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             
             return @__ctrl;
         }
@@ -343,7 +343,7 @@ namespace ASP
             
             @__ctrl.HeaderText = "Amount";
             
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             
             return @__ctrl;
         }
@@ -678,7 +678,7 @@ namespace ASP
             
             @__ctrl.HeaderText = "S.No";
             
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
             

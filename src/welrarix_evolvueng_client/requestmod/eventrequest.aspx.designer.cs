@@ -370,7 +370,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.BoundField();
             @__ctrl.HeaderText = "Description";
             @__ctrl.DataField = "Description";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -381,7 +381,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.BoundField();
             @__ctrl.HeaderText = "Start Date";
             @__ctrl.DataField = "StartDate";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -392,7 +392,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.BoundField();
             @__ctrl.HeaderText = "End Date";
             @__ctrl.DataField = "EndDate";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -403,7 +403,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.BoundField();
             @__ctrl.HeaderText = "Represented By";
             @__ctrl.DataField = "RepresentedBy";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -456,7 +456,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree__control16(System.Web.UI.WebControls.Button @__ctrl) {
             @__ctrl.Text = "Add Items";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(206)), ((int)(206)), ((int)(206)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(206, 206, 206);
             @__ctrl.CssClass = "textbox textbox1 btn2";
             @__ctrl.Click += new System.EventHandler(this.btn_additem_Click);
         }

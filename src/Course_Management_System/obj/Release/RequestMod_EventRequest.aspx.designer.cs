@@ -21,7 +21,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control186), null);
             @__ctrl.HeaderText = "Amount";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control188(@__ctrl.ItemStyle);
             return @__ctrl;
         }
@@ -190,7 +190,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_attach";
             @__ctrl.Text = "Add";
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(206)))), ((int)(((byte)(206)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(206, 206, 206);
             @__ctrl.CssClass = "btn2 textbox textbox1";
             @__ctrl.Click += new System.EventHandler(this.btn_attach_Click);
             return @__ctrl;

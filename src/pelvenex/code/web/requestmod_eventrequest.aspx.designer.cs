@@ -1331,8 +1331,8 @@ namespace ASP
             #line default
             #line hidden
             
-            #line 780 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            @__ctrl.BackColor = global::System.Drawing.Color.FromArgb(((int)(206)), ((int)(206)), ((int)(206)));
+            #line 780 "RequestMOD/EventRequest.aspx"
+            @__ctrl.BackColor = global::System.Drawing.Color.FromArgb(206, 206, 206);
             
             #line default
             #line hidden
@@ -2390,8 +2390,8 @@ namespace ASP
             #line default
             #line hidden
 
-            #line 1588 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            #line 1588 "RequestMOD/EventRequest.aspx"
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
 
             #line default
             #line hidden
@@ -2512,8 +2512,8 @@ namespace ASP
             #line default
             #line hidden
 
-            #line 1620 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            #line 1620 "RequestMOD/EventRequest.aspx"
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
 
             #line default
             #line hidden

@@ -179,7 +179,7 @@ namespace ASP {
             @__tbuilder = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control194), null);
             @__ctrl.ItemTemplate = @__tbuilder;
             @__ctrl.HeaderText = "S.No";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control196(@__ctrl.HeaderStyle);
             this.__BuildControl__control197(@__ctrl.ItemStyle);
             return @__ctrl;
@@ -248,7 +248,7 @@ namespace ASP {
             @__tbuilder2 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control201), null);
             @__ctrl.ItemTemplate = @__tbuilder2;
             @__ctrl.HeaderText = "Select";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control203(@__ctrl.ItemStyle);
             this.__BuildControl__control204(@__ctrl.HeaderStyle);
             return @__ctrl;
@@ -301,7 +301,7 @@ namespace ASP {
             @__tbuilder = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control206), null);
             @__ctrl.ItemTemplate = @__tbuilder;
             @__ctrl.HeaderText = "Department";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control208(@__ctrl.ItemStyle);
             this.__BuildControl__control209(@__ctrl.HeaderStyle);
             return @__ctrl;
@@ -369,7 +369,7 @@ namespace ASP {
             @__tbuilder = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control211), null);
             @__ctrl.ItemTemplate = @__tbuilder;
             @__ctrl.HeaderText = "Roll No";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control214(@__ctrl.ItemStyle);
             this.__BuildControl__control215(@__ctrl.HeaderStyle);
             return @__ctrl;
@@ -444,7 +444,7 @@ namespace ASP {
             @__tbuilder = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control217), null);
             @__ctrl.ItemTemplate = @__tbuilder;
             @__ctrl.HeaderText = "Student Name";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = HeaderColor;
             this.__BuildControl__control220(@__ctrl.ItemStyle);
             this.__BuildControl__control221(@__ctrl.HeaderStyle);
             return @__ctrl;
