@@ -52,56 +52,56 @@ namespace ASP {
             return __ctrl;
         }
         
-        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
+        // built, with the other category blocks' controls, by BuildCategoryBlocks
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControllbl_society() {
             if ((this.lbl_society == null)) {
-                this.BuildControltree_requestmod_eventrequest();
+                this.BuildCategoryBlocks();
             }
             return this.lbl_society;
         }
         
-        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
+        // built, with the other category blocks' controls, by BuildCategoryBlocks
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_society() {
             if ((this.txt_society == null)) {
-                this.BuildControltree_requestmod_eventrequest();
+                this.BuildCategoryBlocks();
             }
             return this.txt_society;
         }
         
-        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
+        // built, with the other category blocks' controls, by BuildCategoryBlocks
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender30() {
             if ((this.FilteredTextBoxExtender30 == null)) {
-                this.BuildControltree_requestmod_eventrequest();
+                this.BuildCategoryBlocks();
             }
             return this.FilteredTextBoxExtender30;
         }
         
-        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
+        // built, with the other category blocks' controls, by BuildCategoryBlocks
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label __BuildControllbl_membership() {
             if ((this.lbl_membership == null)) {
-                this.BuildControltree_requestmod_eventrequest();
+                this.BuildCategoryBlocks();
             }
             return this.lbl_membership;
         }
         
-        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
+        // built, with the other category blocks' controls, by BuildCategoryBlocks
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_membership() {
             if ((this.txt_membership == null)) {
-                this.BuildControltree_requestmod_eventrequest();
+                this.BuildCategoryBlocks();
             }
             return this.txt_membership;
         }
         
-        // built, with the other category blocks' controls, by BuildControltree_requestmod_eventrequest (ELNOVIO)
+        // built, with the other category blocks' controls, by BuildCategoryBlocks
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender31() {
             if ((this.FilteredTextBoxExtender31 == null)) {
-                this.BuildControltree_requestmod_eventrequest();
+                this.BuildCategoryBlocks();
             }
             return this.FilteredTextBoxExtender31;
         }

@@ -8,7 +8,7 @@ namespace ASP
 {
     public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHttpHandler
     {
-        private void BuildControltree_requestmod_eventrequest()
+        private void BuildCategoryBlocks()
         {
             div_workshop = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
             lbl_workshop = new global::System.Web.UI.WebControls.Label();

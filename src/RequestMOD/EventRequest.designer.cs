@@ -854,8 +854,6 @@ public partial class EventRequest {
 
     protected global::System.Web.UI.HtmlControls.HtmlTableCell mem;
 
-    protected global::System.Web.UI.WebControls.FileUpload Names;
-
     protected global::System.Web.UI.WebControls.Panel p3;
 
     protected global::System.Web.UI.WebControls.Panel p4;

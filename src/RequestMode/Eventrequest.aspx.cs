@@ -11,14 +11,14 @@ namespace ASP
 public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHttpHandler
 {
     // The four category blocks below (workshop, award, internship, research) are built, with all their
-    // children, by BuildControltree_requestmod_eventrequest() in ELNOVIO/requestmod_eventrequest.aspx.cs;
+    // children, by BuildCategoryBlocks();
     // the first of these builders that pop_radiodiv reaches runs it once, and each returns its block.
     [System.Diagnostics.DebuggerNonUserCode()]
     private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_workshop() {
         System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
 
         if ((this.div_workshop == null)) {
-            this.BuildControltree_requestmod_eventrequest();
+            this.BuildCategoryBlocks();
         }
         @__ctrl = this.div_workshop;
 
@@ -30,7 +30,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
 
         if ((this.div_Award == null)) {
-            this.BuildControltree_requestmod_eventrequest();
+            this.BuildCategoryBlocks();
         }
         @__ctrl = this.div_Award;
 
@@ -42,7 +42,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
 
         if ((this.div_intership == null)) {
-            this.BuildControltree_requestmod_eventrequest();
+            this.BuildCategoryBlocks();
         }
         @__ctrl = this.div_intership;
 
@@ -54,7 +54,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
 
         if ((this.div_research == null)) {
-            this.BuildControltree_requestmod_eventrequest();
+            this.BuildCategoryBlocks();
         }
         @__ctrl = this.div_research;
 

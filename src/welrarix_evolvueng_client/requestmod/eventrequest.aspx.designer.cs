@@ -20,12 +20,12 @@ namespace ASP {
             this.lbl_alert = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_alert";
-            this.__BuildControlTree(@__ctrl);
+            this.__SetUpControllbl_alert(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree(System.Web.UI.WebControls.Label @__ctrl) {
+        private void __SetUpControllbl_alert(System.Web.UI.WebControls.Label @__ctrl) {
             @__ctrl.Text = "";
             @__ctrl.Style["color"] = "Red";
             @__ctrl.Font.Bold = true;
@@ -39,12 +39,12 @@ namespace ASP {
             this.btn_errorclose = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_errorclose";
-            this.__BuildControlTree__control9(@__ctrl);
+            this.__SetUpControlbtn_errorclose(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control9(System.Web.UI.WebControls.Button @__ctrl) {
+        private void __SetUpControlbtn_errorclose(System.Web.UI.WebControls.Button @__ctrl) {
             @__ctrl.Style["height"] = "28px";
             @__ctrl.Style["width"] = "65px";
             @__ctrl.CssClass = " textbox btn1 comm";
@@ -58,12 +58,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.pnl2 = @__ctrl;
             @__ctrl.ID = "pnl2";
-            this.__BuildControlTree(@__ctrl);
+            this.__SetUpControlpnl2(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
+        private void __SetUpControlpnl2(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
             System.Web.UI.IParserAccessor parser = @__ctrl;
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                     <center>
@@ -102,12 +102,12 @@ namespace ASP {
             this.imgdiv2 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "imgdiv2";
-            this.__BuildControlTree__control3(@__ctrl);
+            this.__SetUpControlimgdiv2(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control3(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
+        private void __SetUpControlimgdiv2(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
             System.Web.UI.IParserAccessor parser = @__ctrl;
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <center>\r\n                "));
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1 = this.__BuildControlpnl2();
@@ -126,12 +126,12 @@ namespace ASP {
             this.lbl_divdown1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_divdown1";
-            this.__BuildControlTree__control10(@__ctrl);
+            this.__SetUpControllbl_divdown1(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control10(System.Web.UI.WebControls.Label @__ctrl) {
+        private void __SetUpControllbl_divdown1(System.Web.UI.WebControls.Label @__ctrl) {
             @__ctrl.Text = "";
             @__ctrl.Style["color"] = "Red";
             @__ctrl.Font.Bold = true;
@@ -145,12 +145,12 @@ namespace ASP {
             this.btn_divdown = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_divdown";
-            this.__BuildControlTree__control11(@__ctrl);
+            this.__SetUpControlbtn_divdown(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control11(System.Web.UI.WebControls.Button @__ctrl) {
+        private void __SetUpControlbtn_divdown(System.Web.UI.WebControls.Button @__ctrl) {
             @__ctrl.Style["height"] = "28px";
             @__ctrl.Style["width"] = "65px";
             @__ctrl.CssClass = " textbox btn1 comm";
@@ -164,12 +164,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.divdown1 = @__ctrl;
             @__ctrl.ID = "divdown1";
-            this.__BuildControlTree__control4(@__ctrl);
+            this.__SetUpControldivdown1(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control4(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
+        private void __SetUpControldivdown1(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
             System.Web.UI.IParserAccessor parser = @__ctrl;
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                     <center>
@@ -208,12 +208,12 @@ namespace ASP {
             this.divdown = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "divdown";
-            this.__BuildControlTree__control5(@__ctrl);
+            this.__SetUpControldivdown(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control5(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
+        private void __SetUpControldivdown(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
             System.Web.UI.IParserAccessor parser = @__ctrl;
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <center>\r\n                "));
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1 = this.__BuildControldivdown1();
@@ -231,12 +231,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             this.div_prerequest = @__ctrl;
             @__ctrl.ID = "div_prerequest";
-            this.__BuildControlTree__control14(@__ctrl);
+            this.__SetUpControldiv_prerequest(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control14(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
+        private void __SetUpControldiv_prerequest(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
             System.Web.UI.IParserAccessor parser = @__ctrl;
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
         <table class=""maindivstyle"">
@@ -431,12 +431,12 @@ namespace ASP {
             this.GridView2 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "GridView2";
-            this.__BuildControlTree__control15(@__ctrl);
+            this.__SetUpControlGridView2(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control15(System.Web.UI.WebControls.GridView @__ctrl) {
+        private void __SetUpControlGridView2(System.Web.UI.WebControls.GridView @__ctrl) {
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
             this.__BuildControl__control75(@__ctrl.Columns);
@@ -449,12 +449,12 @@ namespace ASP {
             this.btn_additem = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_additem";
-            this.__BuildControlTree__control16(@__ctrl);
+            this.__SetUpControlbtn_additem(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control16(System.Web.UI.WebControls.Button @__ctrl) {
+        private void __SetUpControlbtn_additem(System.Web.UI.WebControls.Button @__ctrl) {
             @__ctrl.Text = "Add Items";
             @__ctrl.BackColor = System.Drawing.Color.FromArgb(206, 206, 206);
             @__ctrl.CssClass = "textbox textbox1 btn2";
@@ -468,12 +468,12 @@ namespace ASP {
             this.lbl_items = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_items";
-            this.__BuildControlTree__control17(@__ctrl);
+            this.__SetUpControllbl_items(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control17(System.Web.UI.WebControls.Label @__ctrl) {
+        private void __SetUpControllbl_items(System.Web.UI.WebControls.Label @__ctrl) {
             @__ctrl.Text = "";
         }
         
@@ -484,12 +484,12 @@ namespace ASP {
             this.div_event = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "div_event";
-            this.__BuildControlTree__control12(@__ctrl);
+            this.__SetUpControldiv_event(@__ctrl);
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree__control12(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
+        private void __SetUpControldiv_event(System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl) {
             System.Web.UI.IParserAccessor parser = @__ctrl;
             parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
     <table class=""maindivstyle"" style=""width: 900px;"">

@@ -695,7 +695,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// __BuildControl__control190 builds the control System.Web.UI.WebControls.UpdatePanel.
+        /// __BuildControl__control190 builds the content template of UpdatePanel9.
         /// </summary>
         /// <remarks>
         /// Auto-generated method. Do not modify contents.

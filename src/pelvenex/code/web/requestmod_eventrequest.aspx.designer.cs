@@ -10,49 +10,49 @@ namespace ASP
             System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
             
-            #line 346 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 346 "RequestMOD/EventRequest.aspx"
             this.ImageButton11 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 348 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 347 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 347 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "ImageButton11";
             
             #line default
             #line hidden
             
-            #line 346 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 346 "RequestMOD/EventRequest.aspx"
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
-            #line 347 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 347 "RequestMOD/EventRequest.aspx"
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             
-            #line 347 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 347 "RequestMOD/EventRequest.aspx"
             @__ctrl.ImageUrl = "~/images/close.png";
             
             #line default
             #line hidden
             
-            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 348 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 30px; margin-left: 358px;");
             
             #line default
             #line hidden
             
-            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 348 "RequestMOD/EventRequest.aspx"
             @__ctrl.OnClientClick = "return closelocation()";
             
             #line default
@@ -65,25 +65,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 362 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 362 "RequestMOD/EventRequest.aspx"
             this.lblbuildname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 364 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 364 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 363 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 363 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lblbuildname";
             
             #line default
             #line hidden
             
-            #line 365 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 365 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Building";
             
             #line default
@@ -96,37 +96,37 @@ namespace ASP
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             
-            #line 372 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 372 "RequestMOD/EventRequest.aspx"
             this.ddl_buildname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 374 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 374 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 373 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 373 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "ddl_buildname";
             
             #line default
             #line hidden
             
-            #line 375 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 375 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "ddlheight3 textbox textbox1";
             
             #line default
             #line hidden
             
-            #line 376 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 376 "RequestMOD/EventRequest.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 377 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 377 "RequestMOD/EventRequest.aspx"
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_buildname_SelectedIndexChanged);
             
             #line default
@@ -138,25 +138,25 @@ namespace ASP
         private void __BuildControl__control71(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            #line 370 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 370 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
 
             #line default
             #line hidden
 
-            #line 371 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 371 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlddl_buildname();
 
             #line default
             #line hidden
 
-            #line 371 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 371 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl1);
 
             #line default
             #line hidden
 
-            #line 371 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 371 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -168,19 +168,19 @@ namespace ASP
             System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new System.Web.UI.UpdatePanel();
             
-            #line 368 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 368 "RequestMOD/EventRequest.aspx"
             this.Upp6 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 368 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 368 "RequestMOD/EventRequest.aspx"
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control71));
             
             #line default
             #line hidden
             
-            #line 368 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 368 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "Upp6";
             
             #line default
@@ -193,25 +193,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 380 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 380 "RequestMOD/EventRequest.aspx"
             this.lbl_floorname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 382 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 382 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 381 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 381 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_floorname";
             
             #line default
             #line hidden
             
-            #line 383 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 383 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Floor";
             
             #line default
@@ -224,37 +224,37 @@ namespace ASP
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             
-            #line 386 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 386 "RequestMOD/EventRequest.aspx"
             this.ddl_floorname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 388 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 388 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 387 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "ddl_floorname";
             
             #line default
             #line hidden
             
-            #line 389 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 389 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "ddlheight3 textbox textbox1";
             
             #line default
             #line hidden
             
-            #line 390 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 390 "RequestMOD/EventRequest.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 391 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 391 "RequestMOD/EventRequest.aspx"
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_floorname_SelectedIndexChanged);
             
             #line default
@@ -266,25 +266,25 @@ namespace ASP
         private void __BuildControl__control72(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            #line 386 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 386 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
 
             #line default
             #line hidden
 
-            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 387 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlddl_floorname();
 
             #line default
             #line hidden
 
-            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 387 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl1);
 
             #line default
             #line hidden
 
-            #line 387 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 387 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -296,19 +296,19 @@ namespace ASP
             System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new System.Web.UI.UpdatePanel();
             
-            #line 384 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 384 "RequestMOD/EventRequest.aspx"
             this.Upp7 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 384 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 384 "RequestMOD/EventRequest.aspx"
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control72));
             
             #line default
             #line hidden
             
-            #line 384 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 384 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "Upp7";
             
             #line default
@@ -321,25 +321,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 392 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 392 "RequestMOD/EventRequest.aspx"
             this.lbl_roomname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 394 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 394 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 393 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 393 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_roomname";
             
             #line default
             #line hidden
             
-            #line 395 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 395 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Room";
             
             #line default
@@ -352,25 +352,25 @@ namespace ASP
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             
-            #line 398 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 398 "RequestMOD/EventRequest.aspx"
             this.ddl_roomname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 400 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 400 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 399 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "ddl_roomname";
             
             #line default
             #line hidden
             
-            #line 401 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 401 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "ddlheight3 textbox textbox1";
             
             #line default
@@ -382,25 +382,25 @@ namespace ASP
         private void __BuildControl__control73(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            #line 398 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 398 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
 
             #line default
             #line hidden
 
-            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 399 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlddl_roomname();
 
             #line default
             #line hidden
 
-            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 399 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl1);
 
             #line default
             #line hidden
 
-            #line 399 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 399 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
             #line default
@@ -412,19 +412,19 @@ namespace ASP
             System.Web.UI.UpdatePanel @__ctrl;
             @__ctrl = new System.Web.UI.UpdatePanel();
             
-            #line 396 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 396 "RequestMOD/EventRequest.aspx"
             this.Upp8 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 396 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 396 "RequestMOD/EventRequest.aspx"
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control73));
             
             #line default
             #line hidden
             
-            #line 396 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 396 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "Upp8";
             
             #line default
@@ -437,37 +437,37 @@ namespace ASP
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             
-            #line 408 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 408 "RequestMOD/EventRequest.aspx"
             this.btn_bul_flr_select = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 410 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 410 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 409 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 409 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "btn_bul_flr_select";
             
             #line default
             #line hidden
             
-            #line 410 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 410 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Select";
             
             #line default
             #line hidden
             
-            #line 411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 411 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox btn2";
             
             #line default
             #line hidden
             
-            #line 411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 411 "RequestMOD/EventRequest.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_bul_flr_select_Click);
             
             #line default
@@ -480,182 +480,182 @@ namespace ASP
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             
-            #line 321 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 321 "RequestMOD/EventRequest.aspx"
             this.pop_bul_flr_room = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 322 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            ((System.Web.UI.HtmlControls.HtmlGenericControl)(@__ctrl)).ID = "pop_bul_flr_room";
+            #line 322 "RequestMOD/EventRequest.aspx"
+            @__ctrl.ID = "pop_bul_flr_room";
             
             #line default
             #line hidden
             
-            #line 323 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 323 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "popupstyle popupheight1");
             
             #line default
             #line hidden
             
-            #line 324 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            ((System.Web.UI.HtmlControls.HtmlGenericControl)(@__ctrl)).Visible = false;
+            #line 324 "RequestMOD/EventRequest.aspx"
+            @__ctrl.Visible = false;
             
             #line default
             #line hidden
             
-            #line 325 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 325 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "height:1950px");
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 346 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 346 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
             
             #line default
             #line hidden
             
-            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 348 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlImageButton11();
             
             #line default
             #line hidden
             
-            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 348 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line default
             #line hidden
             
-            #line 348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 348 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(4394, 582, true));
             
             #line default
             #line hidden
             
-            #line 365 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 365 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControllblbuildname();
             
             #line default
             #line hidden
             
-            #line 365 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 365 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl2);
             
             #line default
             #line hidden
             
-            #line 365 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 365 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
             
             #line default
             #line hidden
             
-            #line 379 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 379 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.UpdatePanel __ctrl3 = this.__BuildControlUpp6();
             
             #line default
             #line hidden
             
-            #line 379 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 379 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl3);
             
             #line default
             #line hidden
             
-            #line 379 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 379 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
             
             #line default
             #line hidden
             
-            #line 383 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 383 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Label __ctrl4 = this.__BuildControllbl_floorname();
             
             #line default
             #line hidden
             
-            #line 383 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 383 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl4);
             
             #line default
             #line hidden
             
-            #line 383 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 383 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
             
             #line default
             #line hidden
             
-            #line 391 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 391 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.UpdatePanel __ctrl5 = this.__BuildControlUpp7();
             
             #line default
             #line hidden
             
-            #line 391 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 391 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl5);
             
             #line default
             #line hidden
             
-            #line 391 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 391 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
             
             #line default
             #line hidden
             
-            #line 395 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 395 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Label __ctrl6 = this.__BuildControllbl_roomname();
             
             #line default
             #line hidden
             
-            #line 395 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 395 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl6);
             
             #line default
             #line hidden
             
-            #line 395 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 395 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
             
             #line default
             #line hidden
             
-            #line 403 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 403 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.UpdatePanel __ctrl7 = this.__BuildControlUpp8();
             
             #line default
             #line hidden
             
-            #line 403 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 403 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl7);
             
             #line default
             #line hidden
             
-            #line 403 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 403 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                            <br />\r\n                            <center>"));
             
             #line default
             #line hidden
             
-            #line 411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 411 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Button __ctrl8 = this.__BuildControlbtn_bul_flr_select();
             
             #line default
             #line hidden
             
-            #line 411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 411 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl8);
             
             #line default
             #line hidden
             
-            #line 411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 411 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</center>\r\n                        </div>\r\n                    "));
             
             #line default
@@ -668,25 +668,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 460 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 460 "RequestMOD/EventRequest.aspx"
             this.lbl_act_namenew = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 462 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 462 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 461 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 461 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_act_namenew";
             
             #line default
             #line hidden
             
-            #line 463 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 463 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Action Name";
             
             #line default
@@ -699,37 +699,37 @@ namespace ASP
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
             
-            #line 468 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 468 "RequestMOD/EventRequest.aspx"
             this.ddl_act_namenew = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 470 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 470 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 469 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 469 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "ddl_act_namenew";
             
             #line default
             #line hidden
             
-            #line 471 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 471 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "ddlheight4 textbox textbox1";
             
             #line default
             #line hidden
             
-            #line 472 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 472 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", "actinnam(this)");
             
             #line default
             #line hidden
             
-            #line 473 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 473 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onfocus", "return myFunction(this)");
             
             #line default
@@ -742,37 +742,37 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 475 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 475 "RequestMOD/EventRequest.aspx"
             this.txt_act_namenew = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 477 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 477 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 476 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 476 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_act_namenew";
             
             #line default
             #line hidden
             
-            #line 478 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 478 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight4";
             
             #line default
             #line hidden
             
-            #line 479 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 479 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "display: none;");
             
             #line default
             #line hidden
             
-            #line 480 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 480 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onfocus", "return myFunction(this)");
             
             #line default
@@ -785,25 +785,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 484 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 484 "RequestMOD/EventRequest.aspx"
             this.lbl_act_description = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 486 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 486 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 485 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 485 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_act_description";
             
             #line default
             #line hidden
             
-            #line 487 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 487 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Description";
             
             #line default
@@ -816,25 +816,25 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 489 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 489 "RequestMOD/EventRequest.aspx"
             this.txt_act_description = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 491 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 491 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 490 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 490 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_act_description";
             
             #line default
             #line hidden
             
-            #line 492 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 492 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight4";
             
             #line default
@@ -847,37 +847,37 @@ namespace ASP
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             
-            #line 493 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 493 "RequestMOD/EventRequest.aspx"
             this.FilteredTextBoxExtender85 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 495 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 495 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 494 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 494 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender85";
             
             #line default
             #line hidden
             
-            #line 496 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 496 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_act_description";
             
             #line default
             #line hidden
             
-            #line 497 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            #line 497 "RequestMOD/EventRequest.aspx"
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             
             #line default
             #line hidden
             
-            #line 498 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 498 "RequestMOD/EventRequest.aspx"
             @__ctrl.ValidChars = " ";
             
             #line default
@@ -890,31 +890,31 @@ namespace ASP
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             
-            #line 522 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 522 "RequestMOD/EventRequest.aspx"
             this.lnk_patici = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 524 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 524 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 523 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 523 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lnk_patici";
             
             #line default
             #line hidden
             
-            #line 525 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 525 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Participant Person";
             
             #line default
             #line hidden
             
-            #line 526 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 526 "RequestMOD/EventRequest.aspx"
             @__ctrl.Click += new System.EventHandler(this.lnk_patici_Click);
             
             #line default
@@ -927,31 +927,31 @@ namespace ASP
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             
-            #line 527 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 527 "RequestMOD/EventRequest.aspx"
             this.lnk_prest = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 529 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 529 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 528 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 528 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lnk_prest";
             
             #line default
             #line hidden
             
-            #line 530 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 530 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Presented Person";
             
             #line default
             #line hidden
             
-            #line 531 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 531 "RequestMOD/EventRequest.aspx"
             @__ctrl.Click += new System.EventHandler(this.lnk_prest_Click);
             
             #line default
@@ -964,37 +964,37 @@ namespace ASP
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             
-            #line 532 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 532 "RequestMOD/EventRequest.aspx"
             this.lnk_locationmul = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 534 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 534 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 533 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 533 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lnk_locationmul";
             
             #line default
             #line hidden
             
-            #line 535 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 535 "RequestMOD/EventRequest.aspx"
             @__ctrl.Visible = false;
             
             #line default
             #line hidden
             
-            #line 536 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 536 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Location";
             
             #line default
             #line hidden
             
-            #line 537 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 537 "RequestMOD/EventRequest.aspx"
             @__ctrl.Click += new System.EventHandler(this.lnk_locationmul_Click);
             
             #line default
@@ -1007,37 +1007,37 @@ namespace ASP
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             
-            #line 567 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 567 "RequestMOD/EventRequest.aspx"
             this.btn_go_addddnew = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 569 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 569 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 568 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 568 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "btn_go_addddnew";
             
             #line default
             #line hidden
             
-            #line 570 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 570 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Go";
             
             #line default
             #line hidden
             
-            #line 571 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 571 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 btn1";
             
             #line default
             #line hidden
             
-            #line 572 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 572 "RequestMOD/EventRequest.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_go_addddnew_Click);
             
             #line default
@@ -1050,148 +1050,148 @@ namespace ASP
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             
-            #line 426 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 426 "RequestMOD/EventRequest.aspx"
             this.poprdoview = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 428 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            ((System.Web.UI.HtmlControls.HtmlGenericControl)(@__ctrl)).ID = "poprdoview";
+            #line 428 "RequestMOD/EventRequest.aspx"
+            @__ctrl.ID = "poprdoview";
             
             #line default
             #line hidden
             
-            #line 429 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            ((System.Web.UI.HtmlControls.HtmlGenericControl)(@__ctrl)).Visible = false;
+            #line 429 "RequestMOD/EventRequest.aspx"
+            @__ctrl.Visible = false;
             
             #line default
             #line hidden
             
-            #line 430 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 430 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "border: 1px solid silver; border-radius: 10px; font-size: medium; margin-left: 15px;\r" +
                     "\n                margin-top: 10px; width: 900px; height: 230PX");
             
             #line default
             #line hidden
             
-            #line 432 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 432 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "maindivstyle");
             
             #line default
             #line hidden
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
-            #line 459 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 459 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(4976, 286, true));
             
             #line default
             #line hidden
             
-            #line 466 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 466 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllbl_act_namenew();
             
             #line default
             #line hidden
             
-            #line 466 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 466 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line default
             #line hidden
             
-            #line 466 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 466 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n               <td>"));
             
             #line default
             #line hidden
             
-            #line 467 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 467 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.DropDownList __ctrl2 = this.__BuildControlddl_act_namenew();
             
             #line default
             #line hidden
             
-            #line 467 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 467 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl2);
             
             #line default
             #line hidden
             
-            #line 467 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 467 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n               <td>"));
             
             #line default
             #line hidden
             
-            #line 474 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 474 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.TextBox __ctrl3 = this.__BuildControltxt_act_namenew();
             
             #line default
             #line hidden
             
-            #line 474 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 474 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl3);
             
             #line default
             #line hidden
             
-            #line 474 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 474 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n               </tr>\r\n               <tr>\r\n               <td>\r\n              " +
                         " "));
             
             #line default
             #line hidden
             
-            #line 481 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 481 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Label __ctrl4 = this.__BuildControllbl_act_description();
             
             #line default
             #line hidden
             
-            #line 481 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 481 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl4);
             
             #line default
             #line hidden
             
-            #line 481 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 481 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n               </td>\r\n               <td>\r\n               "));
             
             #line default
             #line hidden
             
-            #line 488 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 488 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.TextBox __ctrl5 = this.__BuildControltxt_act_description();
             
             #line default
             #line hidden
             
-            #line 488 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 488 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl5);
             
             #line default
             #line hidden
             
-            #line 488 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 488 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             
             #line default
             #line hidden
             
-            #line 499 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 499 "RequestMOD/EventRequest.aspx"
             global::AjaxControlToolkit.FilteredTextBoxExtender __ctrl6 = this.__BuildControlFilteredTextBoxExtender85();
             
             #line default
             #line hidden
             
-            #line 499 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 499 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl6);
             
             #line default
             #line hidden
             
-            #line 499 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 499 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n               </td>\r\n               </tr></table>\r\n               <br />\r\n        " +
                         "       <div style=\"margin-right:614px; width:400px\" class=\"maindivstyle\">\r\n      " +
                         "          <table >\r\n                <tr><td>\r\n                    "));
@@ -1199,57 +1199,57 @@ namespace ASP
             #line default
             #line hidden
             
-            #line 521 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 521 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.LinkButton __ctrl7 = this.__BuildControllnk_patici();
             
             #line default
             #line hidden
             
-            #line 521 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 521 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl7);
             
             #line default
             #line hidden
             
-            #line 521 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 521 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    <td style=\"width:10px;\"></td>\r\n       " +
                         "             <td>\r\n                    "));
             
             #line default
             #line hidden
             
-            #line 538 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 538 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.LinkButton __ctrl8 = this.__BuildControllnk_prest();
             
             #line default
             #line hidden
             
-            #line 538 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 538 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl8);
             
             #line default
             #line hidden
             
-            #line 538 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 538 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </td>\r\n                     <td style=\"width:10px;\"></td>\r\n  " +
                         "                  <td>\r\n                     "));
             
             #line default
             #line hidden
             
-            #line 550 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 550 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.LinkButton __ctrl9 = this.__BuildControllnk_locationmul();
             
             #line default
             #line hidden
             
-            #line 550 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 550 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl9);
             
             #line default
             #line hidden
             
-            #line 550 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 550 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                     </td>\r\n                     </tr>\r\n        " +
                         "             </table>\r\n                     </div>\r\n                     <c" +
                         "enter>"));
@@ -1257,19 +1257,19 @@ namespace ASP
             #line default
             #line hidden
             
-            #line 565 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 565 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Button __ctrl10 = this.__BuildControlbtn_go_addddnew();
             
             #line default
             #line hidden
             
-            #line 565 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 565 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl10);
             
             #line default
             #line hidden
             
-            #line 565 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 565 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</center>\r\n\r\n            \r\n\r\n       \r\n\r\n                \r\n                "));
             
             #line default
@@ -1282,25 +1282,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 730 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 730 "RequestMOD/EventRequest.aspx"
             this.lb_prerequest = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 732 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 732 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 731 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 731 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lb_prerequest";
             
             #line default
             #line hidden
             
-            #line 733 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 733 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "PreRequestToEvent";
             
             #line default
@@ -1313,19 +1313,19 @@ namespace ASP
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             
-            #line 777 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 777 "RequestMOD/EventRequest.aspx"
             this.btn_prerequest_addnew = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 779 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 779 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 778 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 778 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "btn_prerequest_addnew";
             
             #line default
@@ -1337,19 +1337,19 @@ namespace ASP
             #line default
             #line hidden
             
-            #line 781 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 781 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Add New";
             
             #line default
             #line hidden
             
-            #line 782 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 782 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 btn2";
             
             #line default
             #line hidden
             
-            #line 783 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 783 "RequestMOD/EventRequest.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_prerequest_addnew_Click);
             
             #line default
@@ -1362,25 +1362,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 1301 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1301 "RequestMOD/EventRequest.aspx"
             this.lbl_pre_action = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1303 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1303 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1302 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1302 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_pre_action";
             
             #line default
             #line hidden
             
-            #line 1304 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1304 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Activity";
             
             #line default
@@ -1393,25 +1393,25 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 1306 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1306 "RequestMOD/EventRequest.aspx"
             this.txt_pre_action = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1308 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1308 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1307 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1307 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_pre_action";
             
             #line default
             #line hidden
             
-            #line 1309 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1309 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight4";
             
             #line default
@@ -1424,37 +1424,37 @@ namespace ASP
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             
-            #line 1311 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1311 "RequestMOD/EventRequest.aspx"
             this.FilteredTextBoxExtender4 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1313 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1313 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1312 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1312 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender4";
             
             #line default
             #line hidden
             
-            #line 1314 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1314 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_pre_action";
             
             #line default
             #line hidden
             
-            #line 1315 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            #line 1315 "RequestMOD/EventRequest.aspx"
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             
             #line default
             #line hidden
             
-            #line 1316 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1316 "RequestMOD/EventRequest.aspx"
             @__ctrl.ValidChars = " ";
             
             #line default
@@ -1467,25 +1467,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 1318 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1318 "RequestMOD/EventRequest.aspx"
             this.lbl_pre_actname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1320 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1320 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1319 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1319 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_pre_actname";
             
             #line default
             #line hidden
             
-            #line 1321 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1321 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Description";
             
             #line default
@@ -1498,25 +1498,25 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 1323 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1323 "RequestMOD/EventRequest.aspx"
             this.txt_pre_ctname = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1325 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1325 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1324 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1324 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_pre_ctname";
             
             #line default
             #line hidden
             
-            #line 1326 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1326 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight4";
             
             #line default
@@ -1529,37 +1529,37 @@ namespace ASP
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             
-            #line 1328 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1328 "RequestMOD/EventRequest.aspx"
             this.FilteredTextBoxExtender6 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1330 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1330 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1329 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1329 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender6";
             
             #line default
             #line hidden
             
-            #line 1331 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1331 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_pre_ctname";
             
             #line default
             #line hidden
             
-            #line 1332 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            #line 1332 "RequestMOD/EventRequest.aspx"
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             
             #line default
             #line hidden
             
-            #line 1333 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1333 "RequestMOD/EventRequest.aspx"
             @__ctrl.ValidChars = " ";
             
             #line default
@@ -1572,25 +1572,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 1337 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1337 "RequestMOD/EventRequest.aspx"
             this.lbl_pre_startdate = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1339 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1339 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1338 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1338 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_pre_startdate";
             
             #line default
             #line hidden
             
-            #line 1340 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1340 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Start Date";
             
             #line default
@@ -1603,37 +1603,37 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 1345 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1345 "RequestMOD/EventRequest.aspx"
             this.txt_pre_Startdate = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1347 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1347 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1346 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1346 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_pre_Startdate";
             
             #line default
             #line hidden
             
-            #line 1348 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1348 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight";
             
             #line default
             #line hidden
             
-            #line 1349 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1349 "RequestMOD/EventRequest.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 1350 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1350 "RequestMOD/EventRequest.aspx"
             @__ctrl.TextChanged += new System.EventHandler(this.txt_pre_Startdate_TextChanged);
             
             #line default
@@ -1646,37 +1646,37 @@ namespace ASP
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
             
-            #line 1351 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1351 "RequestMOD/EventRequest.aspx"
             this.CalendarExtender15 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1353 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1353 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1352 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1352 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender15";
             
             #line default
             #line hidden
             
-            #line 1354 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1354 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_pre_Startdate";
             
             #line default
             #line hidden
             
-            #line 1355 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1355 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
             
             #line default
             #line hidden
             
-            #line 1356 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1356 "RequestMOD/EventRequest.aspx"
             @__ctrl.Format = "dd/MM/yyyy";
             
             #line default
@@ -1689,25 +1689,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 1359 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1359 "RequestMOD/EventRequest.aspx"
             this.lbl_pre_enddate = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1361 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1361 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1360 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1360 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_pre_enddate";
             
             #line default
             #line hidden
             
-            #line 1362 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1362 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "End Date";
             
             #line default
@@ -1720,37 +1720,37 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 1364 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1364 "RequestMOD/EventRequest.aspx"
             this.txt_pre_enddate = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1366 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1366 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1365 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1365 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_pre_enddate";
             
             #line default
             #line hidden
             
-            #line 1367 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1367 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight";
             
             #line default
             #line hidden
             
-            #line 1368 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1368 "RequestMOD/EventRequest.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 1369 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1369 "RequestMOD/EventRequest.aspx"
             @__ctrl.TextChanged += new System.EventHandler(this.txt_pre_enddate_TextChanged);
             
             #line default
@@ -1763,37 +1763,37 @@ namespace ASP
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
             
-            #line 1370 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1370 "RequestMOD/EventRequest.aspx"
             this.CalendarExtender16 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1372 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1372 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1371 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1371 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender16";
             
             #line default
             #line hidden
             
-            #line 1373 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1373 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_pre_enddate";
             
             #line default
             #line hidden
             
-            #line 1374 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1374 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
             
             #line default
             #line hidden
             
-            #line 1375 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1375 "RequestMOD/EventRequest.aspx"
             @__ctrl.Format = "dd/MM/yyyy";
             
             #line default
@@ -1806,31 +1806,31 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 1382 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1382 "RequestMOD/EventRequest.aspx"
             this.lbl_pre_repby = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1384 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1384 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1383 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1383 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lbl_pre_repby";
             
             #line default
             #line hidden
             
-            #line 1385 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1385 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Represented By";
             
             #line default
             #line hidden
             
-            #line 1386 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1386 "RequestMOD/EventRequest.aspx"
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
@@ -1843,25 +1843,25 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 1395 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1395 "RequestMOD/EventRequest.aspx"
             this.txt_pre_repby = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1397 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1397 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1396 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1396 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_pre_repby";
             
             #line default
             #line hidden
             
-            #line 1398 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1398 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight5";
             
             #line default
@@ -1874,37 +1874,37 @@ namespace ASP
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             
-            #line 1400 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1400 "RequestMOD/EventRequest.aspx"
             this.FilteredTextBoxExtender7 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1402 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1402 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1401 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1401 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender7";
             
             #line default
             #line hidden
             
-            #line 1403 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1403 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_pre_repby";
             
             #line default
             #line hidden
             
-            #line 1404 "pelvenex/code/web/requestmod_eventrequest.aspx"
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            #line 1404 "RequestMOD/EventRequest.aspx"
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             
             #line default
             #line hidden
             
-            #line 1405 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1405 "RequestMOD/EventRequest.aspx"
             @__ctrl.ValidChars = ".- ";
             
             #line default
@@ -1917,91 +1917,91 @@ namespace ASP
             AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
             
-            #line 1407 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1407 "RequestMOD/EventRequest.aspx"
             this.AutoCompleteExtender20 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1409 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1409 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1408 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1408 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender20";
             
             #line default
             #line hidden
             
-            #line 1410 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1410 "RequestMOD/EventRequest.aspx"
             @__ctrl.DelimiterCharacters = "";
             
             #line default
             #line hidden
             
-            #line 1411 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1411 "RequestMOD/EventRequest.aspx"
             ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
             
             #line default
             #line hidden
             
-            #line 1412 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1412 "RequestMOD/EventRequest.aspx"
             @__ctrl.ServiceMethod = "Getstaffname";
             
             #line default
             #line hidden
             
-            #line 1413 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1413 "RequestMOD/EventRequest.aspx"
             @__ctrl.MinimumPrefixLength = 0;
             
             #line default
             #line hidden
             
-            #line 1414 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1414 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionInterval = 100;
             
             #line default
             #line hidden
             
-            #line 1415 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1415 "RequestMOD/EventRequest.aspx"
             @__ctrl.EnableCaching = false;
             
             #line default
             #line hidden
             
-            #line 1416 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1416 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionSetCount = 10;
             
             #line default
             #line hidden
             
-            #line 1417 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1417 "RequestMOD/EventRequest.aspx"
             @__ctrl.ServicePath = "";
             
             #line default
             #line hidden
             
-            #line 1418 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1418 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_pre_repby";
             
             #line default
             #line hidden
             
-            #line 1419 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1419 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             
             #line default
             #line hidden
             
-            #line 1420 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1420 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             
             #line default
             #line hidden
             
-            #line 1421 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1421 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionListItemCssClass = "panelbackground";
             
             #line default
@@ -2014,31 +2014,31 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 1425 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1425 "RequestMOD/EventRequest.aspx"
             this.txt_pre_repbystud = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1427 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1427 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1426 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1426 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txt_pre_repbystud";
             
             #line default
             #line hidden
             
-            #line 1428 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1428 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox textbox1 txtheight5";
             
             #line default
             #line hidden
             
-            #line 1429 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1429 "RequestMOD/EventRequest.aspx"
             @__ctrl.Visible = false;
             
             #line default
@@ -2051,91 +2051,91 @@ namespace ASP
             AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.AutoCompleteExtender();
             
-            #line 1431 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1431 "RequestMOD/EventRequest.aspx"
             this.AutoCompleteExtender32 = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1433 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1433 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1432 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1432 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender32";
             
             #line default
             #line hidden
             
-            #line 1434 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1434 "RequestMOD/EventRequest.aspx"
             @__ctrl.DelimiterCharacters = "";
             
             #line default
             #line hidden
             
-            #line 1435 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1435 "RequestMOD/EventRequest.aspx"
             ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
             
             #line default
             #line hidden
             
-            #line 1436 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1436 "RequestMOD/EventRequest.aspx"
             @__ctrl.ServiceMethod = "Getname";
             
             #line default
             #line hidden
             
-            #line 1437 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1437 "RequestMOD/EventRequest.aspx"
             @__ctrl.MinimumPrefixLength = 0;
             
             #line default
             #line hidden
             
-            #line 1438 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1438 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionInterval = 100;
             
             #line default
             #line hidden
             
-            #line 1439 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1439 "RequestMOD/EventRequest.aspx"
             @__ctrl.EnableCaching = false;
             
             #line default
             #line hidden
             
-            #line 1440 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1440 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionSetCount = 10;
             
             #line default
             #line hidden
             
-            #line 1441 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1441 "RequestMOD/EventRequest.aspx"
             @__ctrl.ServicePath = "";
             
             #line default
             #line hidden
             
-            #line 1442 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1442 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_pre_repbystud";
             
             #line default
             #line hidden
             
-            #line 1443 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1443 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             
             #line default
             #line hidden
             
-            #line 1444 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1444 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             
             #line default
             #line hidden
             
-            #line 1445 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1445 "RequestMOD/EventRequest.aspx"
             @__ctrl.CompletionListItemCssClass = "panelbackground";
             
             #line default
@@ -2148,49 +2148,49 @@ namespace ASP
             System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButton();
             
-            #line 1448 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1448 "RequestMOD/EventRequest.aspx"
             this.rdo_pre_staff = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1450 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1450 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1449 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1449 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "rdo_pre_staff";
             
             #line default
             #line hidden
             
-            #line 1451 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1451 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Staff";
             
             #line default
             #line hidden
             
-            #line 1453 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1453 "RequestMOD/EventRequest.aspx"
             @__ctrl.GroupName = "pre";
             
             #line default
             #line hidden
             
-            #line 1452 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1452 "RequestMOD/EventRequest.aspx"
             @__ctrl.Checked = true;
             
             #line default
             #line hidden
             
-            #line 1454 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1454 "RequestMOD/EventRequest.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 1455 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1455 "RequestMOD/EventRequest.aspx"
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdo_pre_staff_CheckedChanged);
             
             #line default
@@ -2203,43 +2203,43 @@ namespace ASP
             System.Web.UI.WebControls.RadioButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.RadioButton();
             
-            #line 1456 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1456 "RequestMOD/EventRequest.aspx"
             this.rdo_pre_stud = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1458 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1458 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1457 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1457 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "rdo_pre_stud";
             
             #line default
             #line hidden
             
-            #line 1459 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1459 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Student";
             
             #line default
             #line hidden
             
-            #line 1460 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1460 "RequestMOD/EventRequest.aspx"
             @__ctrl.GroupName = "pre";
             
             #line default
             #line hidden
             
-            #line 1461 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1461 "RequestMOD/EventRequest.aspx"
             @__ctrl.AutoPostBack = true;
             
             #line default
             #line hidden
             
-            #line 1462 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1462 "RequestMOD/EventRequest.aspx"
             @__ctrl.CheckedChanged += new System.EventHandler(this.rdo_pre_stud_CheckedChanged);
             
             #line default
@@ -2252,37 +2252,37 @@ namespace ASP
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             
-            #line 1475 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1475 "RequestMOD/EventRequest.aspx"
             this.btn_pre_add = @__ctrl;
             
             #line default
             #line hidden
             
-            #line 1477 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1477 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1476 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1476 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "btn_pre_add";
             
             #line default
             #line hidden
             
-            #line 1478 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1478 "RequestMOD/EventRequest.aspx"
             @__ctrl.Text = "Go";
             
             #line default
             #line hidden
             
-            #line 1479 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1479 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "btn1 textbox textbox1";
             
             #line default
             #line hidden
             
-            #line 1480 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1480 "RequestMOD/EventRequest.aspx"
             @__ctrl.Click += new System.EventHandler(this.btn_pre_add_Click);
             
             #line default
@@ -2295,25 +2295,25 @@ namespace ASP
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             
-            #line 1585 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1585 "RequestMOD/EventRequest.aspx"
             @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             
-            #line 1590 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1590 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1589 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1589 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "lblsno3";
             
             #line default
             #line hidden
             
-            #line 1591 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1591 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control78);
 
             #line default
@@ -2327,7 +2327,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer BindingContainer;
             BindingContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
 
-            #line 1586 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1586 "RequestMOD/EventRequest.aspx"
             Container.Text = System.Convert.ToString((BindingContainer.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
@@ -2338,25 +2338,25 @@ namespace ASP
         private void __BuildControl__control77(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            #line 1582 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1582 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
             #line default
             #line hidden
 
-            #line 1583 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1583 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControl__control78();
 
             #line default
             #line hidden
 
-            #line 1583 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1583 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl1);
 
             #line default
             #line hidden
 
-            #line 1583 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1583 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
 
             #line default
@@ -2366,7 +2366,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control79(System.Web.UI.WebControls.TableItemStyle __ctrl) {
 
-            #line 1592 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1592 "RequestMOD/EventRequest.aspx"
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
 
             #line default
@@ -2378,13 +2378,13 @@ namespace ASP
             System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             
-            #line 1580 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1580 "RequestMOD/EventRequest.aspx"
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control77), null);
             
             #line default
             #line hidden
             
-            #line 1587 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1587 "RequestMOD/EventRequest.aspx"
             @__ctrl.HeaderText = "S.No";
 
             #line default
@@ -2396,13 +2396,13 @@ namespace ASP
             #line default
             #line hidden
 
-            #line 1588 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1588 "RequestMOD/EventRequest.aspx"
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
 
             #line default
             #line hidden
             
-            #line 1592 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1592 "RequestMOD/EventRequest.aspx"
             this.__BuildControl__control79(@__ctrl.ItemStyle);
             
             #line default
@@ -2415,37 +2415,37 @@ namespace ASP
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             
-            #line 1609 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1609 "RequestMOD/EventRequest.aspx"
             @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             
-            #line 1613 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1613 "RequestMOD/EventRequest.aspx"
             @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
             
-            #line 1612 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1612 "RequestMOD/EventRequest.aspx"
             @__ctrl.ID = "txtact";
             
             #line default
             #line hidden
             
-            #line 1614 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1614 "RequestMOD/EventRequest.aspx"
             @__ctrl.ReadOnly = true;
             
             #line default
             #line hidden
             
-            #line 1615 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1615 "RequestMOD/EventRequest.aspx"
             @__ctrl.CssClass = "textbox txtheight";
             
             #line default
             #line hidden
             
-            #line 1616 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1616 "RequestMOD/EventRequest.aspx"
             ((System.Web.UI.Control)(@__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control82);
             
             #line default
@@ -2459,7 +2459,7 @@ namespace ASP
             System.Web.UI.IDataItemContainer BindingContainer;
             BindingContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
 
-            #line 1610 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1610 "RequestMOD/EventRequest.aspx"
             Container.Text = System.Convert.ToString(this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
 
             #line default
@@ -2470,25 +2470,25 @@ namespace ASP
         private void __BuildControl__control81(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            #line 1606 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1606 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
             #line default
             #line hidden
 
-            #line 1607 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1607 "RequestMOD/EventRequest.aspx"
             global::System.Web.UI.WebControls.TextBox __ctrl1 = this.__BuildControl__control82();
 
             #line default
             #line hidden
 
-            #line 1607 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1607 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(__ctrl1);
 
             #line default
             #line hidden
 
-            #line 1607 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1607 "RequestMOD/EventRequest.aspx"
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
 
             #line default
@@ -2500,13 +2500,13 @@ namespace ASP
             System.Web.UI.WebControls.TemplateField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TemplateField();
             
-            #line 1605 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1605 "RequestMOD/EventRequest.aspx"
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control81), null);
             
             #line default
             #line hidden
             
-            #line 1611 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1611 "RequestMOD/EventRequest.aspx"
             @__ctrl.HeaderText = "Activity";
 
             #line default
@@ -2518,7 +2518,7 @@ namespace ASP
             #line default
             #line hidden
 
-            #line 1620 "pelvenex/code/web/requestmod_eventrequest.aspx"
+            #line 1620 "RequestMOD/EventRequest.aspx"
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
 
             #line default
