@@ -24,9 +24,7 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_itemname = __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txt_itemname";
             __ctrl.CssClass = "textbox  txtheight3";
             __ctrl.Text = "--Select--";
@@ -37,9 +35,7 @@ namespace ASP {
         private System.Web.UI.WebControls.CheckBox __BuildControlcb_itemname() {
             System.Web.UI.WebControls.CheckBox __ctrl;
             this.cb_itemname = __ctrl = new System.Web.UI.WebControls.CheckBox();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "cb_itemname";
             __ctrl.Text = "Select All";
             __ctrl.AutoPostBack = true;
@@ -51,9 +47,7 @@ namespace ASP {
         private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_itemname() {
             System.Web.UI.WebControls.CheckBoxList __ctrl;
             this.cbl_itemname = __ctrl = new System.Web.UI.WebControls.CheckBoxList();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "cbl_itemname";
             __ctrl.AutoPostBack = true;
             __ctrl.SelectedIndexChanged += new System.EventHandler(this.cbl_itemname_SelectedIndexChanged);
@@ -65,9 +59,7 @@ namespace ASP {
             System.Web.UI.WebControls.Panel __ctrl;
             this.panel_itemname = __ctrl = new System.Web.UI.WebControls.Panel();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "panel_itemname";
             __ctrl.CssClass = "multxtpanel";
              __ctrl.Attributes.Add("style","height:200px;width:141px;");
@@ -87,9 +79,7 @@ namespace ASP {
             AjaxControlToolkit.PopupControlExtender __ctrl;
             this.popext_itemname = __ctrl = new AjaxControlToolkit.PopupControlExtender();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "popext_itemname";
             __ctrl.TargetControlID = "txt_itemname";
             __ctrl.PopupControlID = "panel_itemname";
@@ -118,7 +108,6 @@ namespace ASP {
             this.upp_itemname = __ctrl = new System.Web.UI.UpdatePanel();
             __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control502));
             __ctrl.ID = "upp_itemname";
-            System.Web.UI.Control __parentControl = this;
             return __ctrl;
         }
         
@@ -126,9 +115,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllblsearch() {
             System.Web.UI.WebControls.Label __ctrl;
             this.lblsearch = __ctrl = new System.Web.UI.WebControls.Label();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lblsearch";
             __ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(160);
             __ctrl.Text = "Search by Item Name";
@@ -139,9 +126,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_itemsearch() {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_itemsearch = __ctrl = new System.Web.UI.WebControls.TextBox();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txt_itemsearch";
             __ctrl.Attributes.Add("placeholder", "Search Item Name");
             __ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.SingleLine;
@@ -154,12 +139,10 @@ namespace ASP {
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlftext_itemsearch() {
             AjaxControlToolkit.FilteredTextBoxExtender __ctrl;
             this.ftext_itemsearch = __ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ftext_itemsearch";
             __ctrl.TargetControlID = "txt_itemsearch";
-            __ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), ((short)(15)))));
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             __ctrl.ValidChars = " ";
             return __ctrl;
         }
@@ -168,9 +151,7 @@ namespace ASP {
         private AjaxControlToolkit.AutoCompleteExtender __BuildControlacext_itemsearch() {
             AjaxControlToolkit.AutoCompleteExtender __ctrl;
             this.acext_itemsearch = __ctrl = new AjaxControlToolkit.AutoCompleteExtender();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "acext_itemsearch";
             __ctrl.DelimiterCharacters = "";
             __ctrl.Enabled = true;
@@ -191,9 +172,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Button __BuildControlbtngo() {
             System.Web.UI.WebControls.Button __ctrl;
             this.btngo = __ctrl = new System.Web.UI.WebControls.Button();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btngo";
             __ctrl.Text = "Go";
             __ctrl.CssClass = "textbox btn1";
@@ -205,9 +184,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControlLabel12() {
             System.Web.UI.WebControls.Label __ctrl;
             this.Label12 = __ctrl = new System.Web.UI.WebControls.Label();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label12";
             __ctrl.Visible = false;
             __ctrl.Text = "";
@@ -220,8 +197,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox __ctrl;
             __ctrl = new System.Web.UI.WebControls.CheckBox();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CheckBox2";
             return __ctrl;
         }
@@ -231,8 +207,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label __ctrl;
             __ctrl = new System.Web.UI.WebControls.Label();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbl_itemname";
             __ctrl.ForeColor = System.Drawing.Color.Green;
             __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control505);
@@ -250,8 +225,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label __ctrl;
             __ctrl = new System.Web.UI.WebControls.Label();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbl_itemcode";
             __ctrl.ForeColor = System.Drawing.Color.Green;
             __ctrl.Visible = false;
@@ -270,8 +244,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox __ctrl;
             __ctrl = new System.Web.UI.WebControls.CheckBox();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CheckBox1";
             __ctrl.Visible = false;
             return __ctrl;
@@ -282,8 +255,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label __ctrl;
             __ctrl = new System.Web.UI.WebControls.Label();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lblitemheadername";
             __ctrl.ForeColor = System.Drawing.Color.Green;
             __ctrl.Visible = false;
@@ -346,9 +318,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DataList __BuildControlDataList1() {
             System.Web.UI.WebControls.DataList __ctrl;
             this.DataList1 = __ctrl = new System.Web.UI.WebControls.DataList();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control503));
             __ctrl.ID = "DataList1";
             __ctrl.Font.Names = new string[] {
@@ -385,9 +355,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Button __BuildControlbtn_ok1() {
             System.Web.UI.WebControls.Button __ctrl;
             this.btn_ok1 = __ctrl = new System.Web.UI.WebControls.Button();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btn_ok1";
             __ctrl.Visible = false;
             __ctrl.CssClass = "textbox btn2";
@@ -400,9 +368,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Button __BuildControlbtn_exit3() {
             System.Web.UI.WebControls.Button __ctrl;
             this.btn_exit3 = __ctrl = new System.Web.UI.WebControls.Button();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btn_exit3";
             __ctrl.Visible = false;
             __ctrl.CssClass = "textbox btn2";
@@ -415,9 +381,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ImageButton __BuildControlImageButton5() {
             System.Web.UI.WebControls.ImageButton __ctrl;
             this.ImageButton5 = __ctrl = new System.Web.UI.WebControls.ImageButton();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ImageButton5";
             __ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(40);
             __ctrl.Height = System.Web.UI.WebControls.Unit.Pixel(40);
@@ -431,9 +395,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllbl_pophead() {
             System.Web.UI.WebControls.Label __ctrl;
             this.lbl_pophead = __ctrl = new System.Web.UI.WebControls.Label();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbl_pophead";
             __ctrl.Text = "Select Item";
             __ctrl.CssClass = "fontstyleheader";
@@ -445,9 +407,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllbl_itm_hdr() {
             System.Web.UI.WebControls.Label __ctrl;
             this.lbl_itm_hdr = __ctrl = new System.Web.UI.WebControls.Label();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbl_itm_hdr";
             __ctrl.Text = "Item Header";
             return __ctrl;
@@ -458,9 +418,7 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_itm_hdr = __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txt_itm_hdr";
             __ctrl.CssClass = "textbox  txtheight3";
             __ctrl.Text = "--Select--";
@@ -471,9 +429,7 @@ namespace ASP {
         private System.Web.UI.WebControls.CheckBox __BuildControlcb_itm_hdr() {
             System.Web.UI.WebControls.CheckBox __ctrl;
             this.cb_itm_hdr = __ctrl = new System.Web.UI.WebControls.CheckBox();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "cb_itm_hdr";
             __ctrl.Text = "Select All";
             __ctrl.AutoPostBack = true;
@@ -485,9 +441,7 @@ namespace ASP {
         private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_itm_hdr() {
             System.Web.UI.WebControls.CheckBoxList __ctrl;
             this.cbl_itm_hdr = __ctrl = new System.Web.UI.WebControls.CheckBoxList();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "cbl_itm_hdr";
             __ctrl.AutoPostBack = true;
             __ctrl.SelectedIndexChanged += new System.EventHandler(this.cbl_itm_hdr_SelectedIndexChanged);
@@ -499,9 +453,7 @@ namespace ASP {
             System.Web.UI.WebControls.Panel __ctrl;
             this.panel_itm_hdr = __ctrl = new System.Web.UI.WebControls.Panel();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "panel_itm_hdr";
             __ctrl.CssClass = "multxtpanel";
             __ctrl.Attributes.Add("style","height:200px;width:141px;");
@@ -521,9 +473,7 @@ namespace ASP {
             AjaxControlToolkit.PopupControlExtender __ctrl;
             this.popext_itm_hdr = __ctrl = new AjaxControlToolkit.PopupControlExtender();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "popext_itm_hdr";
             __ctrl.TargetControlID = "txt_itm_hdr";
             __ctrl.PopupControlID = "panel_itm_hdr";
@@ -552,7 +502,6 @@ namespace ASP {
             this.UpdatePanel26 = __ctrl = new System.Web.UI.UpdatePanel();
             __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control500));
             __ctrl.ID = "UpdatePanel26";
-            System.Web.UI.Control __parentControl = this;
             return __ctrl;
         }
         
@@ -560,9 +509,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllbl_subhdrname() {
             System.Web.UI.WebControls.Label __ctrl;
             this.lbl_subhdrname = __ctrl = new System.Web.UI.WebControls.Label();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbl_subhdrname";
             __ctrl.Text = "Sub Header";
             return __ctrl;
@@ -573,9 +520,7 @@ namespace ASP {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_subhdrname = __ctrl = new System.Web.UI.WebControls.TextBox();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txt_subhdrname";
             __ctrl.CssClass = "textbox  txtheight3";
             __ctrl.Text = "--Select--";
@@ -586,9 +531,7 @@ namespace ASP {
         private System.Web.UI.WebControls.CheckBox __BuildControlcb_subhdrname() {
             System.Web.UI.WebControls.CheckBox __ctrl;
             this.cb_subhdrname = __ctrl = new System.Web.UI.WebControls.CheckBox();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "cb_subhdrname";
             __ctrl.Text = "Select All";
             __ctrl.AutoPostBack = true;
@@ -600,9 +543,7 @@ namespace ASP {
         private System.Web.UI.WebControls.CheckBoxList __BuildControlcbl_subhdrname() {
             System.Web.UI.WebControls.CheckBoxList __ctrl;
             this.cbl_subhdrname = __ctrl = new System.Web.UI.WebControls.CheckBoxList();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "cbl_subhdrname";
             __ctrl.AutoPostBack = true;
             __ctrl.SelectedIndexChanged += new System.EventHandler(this.cbl_subhdrname_SelectedIndexChanged);
@@ -614,9 +555,7 @@ namespace ASP {
             System.Web.UI.WebControls.Panel __ctrl;
             this.panel_subhdrname = __ctrl = new System.Web.UI.WebControls.Panel();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "panel_subhdrname";
             __ctrl.CssClass = "multxtpanel";
             __ctrl.Attributes.Add("style","height:200px;width:141px;");
@@ -636,9 +575,7 @@ namespace ASP {
             AjaxControlToolkit.PopupControlExtender __ctrl;
             this.popext_subhdrname = __ctrl = new AjaxControlToolkit.PopupControlExtender();
             __ctrl.TemplateControl = this;
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "popext_subhdrname";
             __ctrl.TargetControlID = "txt_subhdrname";
             __ctrl.PopupControlID = "panel_subhdrname";
@@ -667,7 +604,6 @@ namespace ASP {
             this.UpdatePanel27 = __ctrl = new System.Web.UI.UpdatePanel();
             __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control501));
             __ctrl.ID = "UpdatePanel27";
-            System.Web.UI.Control __parentControl = this;
             return __ctrl;
         }
         
@@ -675,9 +611,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllbl_itemname() {
             System.Web.UI.WebControls.Label __ctrl;
             this.lbl_itemname = __ctrl = new System.Web.UI.WebControls.Label();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbl_itemname";
             __ctrl.Text = "Item Name";
             return __ctrl;
@@ -766,9 +700,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllbl_description111() {
             System.Web.UI.WebControls.Label __ctrl;
             this.lbl_description111 = __ctrl = new System.Web.UI.WebControls.Label();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbl_description111";
             __ctrl.Text = "Description";
             __ctrl.Font.Bold = true;
@@ -780,9 +712,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControltxt_description11() {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_description11 = __ctrl = new System.Web.UI.WebControls.TextBox();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txt_description11";
             __ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(400);
             __ctrl.Attributes.Add("Style", "font-family: 'Book Antiqua';\r\n" +
@@ -798,9 +728,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Button __BuildControlbtn_adddesc1() {
             System.Web.UI.WebControls.Button __ctrl;
             this.btn_adddesc1 = __ctrl = new System.Web.UI.WebControls.Button();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btn_adddesc1";
             __ctrl.Text = "Add";
             __ctrl.Font.Bold = true;
@@ -816,9 +744,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Button __BuildControlbtn_exitdesc1() {
             System.Web.UI.WebControls.Button __ctrl;
             this.btn_exitdesc1 = __ctrl = new System.Web.UI.WebControls.Button();
-            System.Web.UI.Control __parentControl = this;
-            System.Web.UI.Page __page = this;
-            __ctrl.ApplyStyleSheetSkin(__page);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btn_exitdesc1";
             __ctrl.Text = "Exit";
             __ctrl.Font.Bold = true;

@@ -398,7 +398,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.lbl_actalt = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "lbl_actalt";
         @__ctrl.Text = "Description";
         @__ctrl.Font.Bold = true;
@@ -415,7 +415,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.txt_actiondescription = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "txt_actiondescription";
         @__ctrl.Width = new System.Web.UI.WebControls.Unit(400, System.Web.UI.WebControls.UnitType.Pixel);
         ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"font-family: 'Book Antiqua';
@@ -436,7 +436,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.btnaddactiondescrip = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "btnaddactiondescrip";
         @__ctrl.Text = "Add";
         @__ctrl.Font.Bold = true;
@@ -457,7 +457,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.btnexiteactiondescrip = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "btnexiteactiondescrip";
         @__ctrl.Text = "Exit";
         @__ctrl.Font.Bold = true;
@@ -580,7 +580,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.lbl_actdeletedetail = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "lbl_actdeletedetail";
         @__ctrl.Text = "";
         ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"color: Red;");
@@ -598,7 +598,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.btactdeletexit = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "btactdeletexit";
         @__ctrl.CssClass = " textbox btn1 comm";
         ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"height: 28px;
@@ -701,7 +701,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.btn_go_prsntclik = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "btn_go_prsntclik";
         @__ctrl.Visible = false;
         @__ctrl.Text = "Ok";
@@ -719,7 +719,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.btn_prsnt_studgo = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "btn_prsnt_studgo";
         @__ctrl.Text = "Go";
         @__ctrl.CssClass = "textbox btn1";
@@ -736,7 +736,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.GridView13 = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "GridView13";
         @__ctrl.CellPadding = 4;
         @__ctrl.AutoGenerateColumns = false;
@@ -900,7 +900,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         
         
         this.GridView10 = @__ctrl;
-        @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+        @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "GridView10";
         @__ctrl.AutoGenerateColumns = false;
         this.__BuildControl__control377(@__ctrl.Columns);

@@ -561,7 +561,7 @@ namespace ASP {
         public void __DataBinding__control384(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            target.Text = System.Convert.ToString(((object)(this.Eval("Dummy"))), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -603,7 +603,7 @@ namespace ASP {
         public void __DataBinding__control387(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            target.Text = System.Convert.ToString(((object)(this.Eval("Dummy1"))), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

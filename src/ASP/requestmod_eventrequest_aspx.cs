@@ -51,14 +51,14 @@ namespace ASP {
         #pragma warning restore 1998
         public void __DataBinding__control166(object sender, System.EventArgs e) {
 #line 1730 "C:\Users\Public\Brio\eventrequest.aspx"
-global::System.Web.UI.WebControls.TextBox Container;
+global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
 
 #line default
 #line hidden
-            Container = ((global::System.Web.UI.WebControls.TextBox)(sender));
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
 
 #line 1730 "C:\Users\Public\Brio\eventrequest.aspx"
-((global::System.Web.UI.WebControls.TextBox)(Container)).Text = global::System.Convert.ToString(
+dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(
 #line default
 #line hidden
 this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
@@ -164,14 +164,14 @@ this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
         #pragma warning restore 1998
         public void __DataBinding__control169(object sender, System.EventArgs e) {
 #line 1744 "C:\Users\Public\Brio\eventrequest.aspx"
-global::System.Web.UI.WebControls.TextBox Container;
+global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
 
 #line default
 #line hidden
-            Container = ((global::System.Web.UI.WebControls.TextBox)(sender));
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
 
 #line 1744 "C:\Users\Public\Brio\eventrequest.aspx"
-((global::System.Web.UI.WebControls.TextBox)(Container)).Text = global::System.Convert.ToString(
+dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(
 #line default
 #line hidden
 this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
@@ -277,14 +277,14 @@ this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
         #pragma warning restore 1998
         public void __DataBinding__control172(object sender, System.EventArgs e) {
 #line 1760 "C:\Users\Public\Brio\eventrequest.aspx"
-global::System.Web.UI.WebControls.TextBox Container;
+global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
 
 #line default
 #line hidden
-            Container = ((global::System.Web.UI.WebControls.TextBox)(sender));
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
 
 #line 1760 "C:\Users\Public\Brio\eventrequest.aspx"
-((global::System.Web.UI.WebControls.TextBox)(Container)).Text = global::System.Convert.ToString(
+dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(
 #line default
 #line hidden
 this.Eval("Dummy2"), System.Globalization.CultureInfo.CurrentCulture);
@@ -1559,17 +1559,17 @@ this.Eval("Dummy2"), System.Globalization.CultureInfo.CurrentCulture);
         #pragma warning restore 1998
         public void __DataBinding__control177(object sender, System.EventArgs e) {
 #line 370 "C:\Users\Public\Brio\eventrequest.aspx"
-global::System.Web.UI.WebControls.Label Container;
+global::System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
 
 #line default
 #line hidden
-            Container = ((global::System.Web.UI.WebControls.Label)(sender));
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.Label)(sender));
 
 #line 370 "C:\Users\Public\Brio\eventrequest.aspx"
-((global::System.Web.UI.WebControls.Label)(Container)).Text = global::System.Convert.ToString(
+dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(
 #line default
 #line hidden
-(((global::System.Web.UI.IDataItemContainer)(Container.BindingContainer)).DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
+(((global::System.Web.UI.IDataItemContainer)(dataBindingExpressionBuilderTarget.BindingContainer)).DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
 
 #line default
 #line hidden
@@ -1685,14 +1685,14 @@ global::System.Web.UI.WebControls.Label Container;
         #pragma warning restore 1998
         public void __DataBinding__control181(object sender, System.EventArgs e) {
 #line 374 "C:\Users\Public\Brio\eventrequest.aspx"
-global::System.Web.UI.WebControls.TextBox Container;
+global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
 
 #line default
 #line hidden
-            Container = ((global::System.Web.UI.WebControls.TextBox)(sender));
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
 
 #line 374 "C:\Users\Public\Brio\eventrequest.aspx"
-((global::System.Web.UI.WebControls.TextBox)(Container)).Text = global::System.Convert.ToString(
+dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(
 #line default
 #line hidden
 this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
@@ -1797,14 +1797,14 @@ this.Eval("Dummy"), System.Globalization.CultureInfo.CurrentCulture);
         #pragma warning restore 1998
         public void __DataBinding__control184(object sender, System.EventArgs e) {
 #line 388 "C:\Users\Public\Brio\eventrequest.aspx"
-global::System.Web.UI.WebControls.TextBox Container;
+global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
 
 #line default
 #line hidden
-            Container = ((global::System.Web.UI.WebControls.TextBox)(sender));
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
 
 #line 388 "C:\Users\Public\Brio\eventrequest.aspx"
-((global::System.Web.UI.WebControls.TextBox)(Container)).Text = global::System.Convert.ToString(
+dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(
 #line default
 #line hidden
 this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
@@ -1909,14 +1909,14 @@ this.Eval("Dummy1"), System.Globalization.CultureInfo.CurrentCulture);
         #pragma warning restore 1998
         public void __DataBinding__control187(object sender, System.EventArgs e) {
 #line 403 "C:\Users\Public\Brio\eventrequest.aspx"
-global::System.Web.UI.WebControls.TextBox Container;
+global::System.Web.UI.WebControls.TextBox dataBindingExpressionBuilderTarget;
 
 #line default
 #line hidden
-            Container = ((global::System.Web.UI.WebControls.TextBox)(sender));
+            dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.TextBox)(sender));
 
 #line 403 "C:\Users\Public\Brio\eventrequest.aspx"
-((global::System.Web.UI.WebControls.TextBox)(Container)).Text = global::System.Convert.ToString(
+dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(
 #line default
 #line hidden
 this.Eval("Dummy2"), System.Globalization.CultureInfo.CurrentCulture);

@@ -507,8 +507,8 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         @__ctrl.TemplateControl = this;
         @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "p3";
-        @__ctrl.BackColor = ((System.Drawing.Color)(System.Drawing.ColorTranslator.FromHtml("White")));
-        @__ctrl.BorderColor = ((System.Drawing.Color)(System.Drawing.ColorTranslator.FromHtml("Black")));
+        @__ctrl.BackColor = System.Drawing.ColorTranslator.FromHtml("White");
+        @__ctrl.BorderColor = System.Drawing.ColorTranslator.FromHtml("Black");
         @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(2D, System.Web.UI.WebControls.UnitType.Pixel);
         @__ctrl.CssClass = "multxtpanel";
@@ -683,8 +683,8 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         @__ctrl.TemplateControl = this;
         @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "p4";
-        @__ctrl.BackColor = ((System.Drawing.Color)(System.Drawing.ColorTranslator.FromHtml("White")));
-        @__ctrl.BorderColor = ((System.Drawing.Color)(System.Drawing.ColorTranslator.FromHtml("Black")));
+        @__ctrl.BackColor = System.Drawing.ColorTranslator.FromHtml("White");
+        @__ctrl.BorderColor = System.Drawing.ColorTranslator.FromHtml("Black");
         @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(2D, System.Web.UI.WebControls.UnitType.Pixel);
         @__ctrl.CssClass = "multxtpanel";
@@ -860,8 +860,8 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         @__ctrl.TemplateControl = this;
         @__ctrl.ApplyStyleSheetSkin(this);
         @__ctrl.ID = "Panel11";
-        @__ctrl.BackColor = ((System.Drawing.Color)(System.Drawing.ColorTranslator.FromHtml("White")));
-        @__ctrl.BorderColor = ((System.Drawing.Color)(System.Drawing.ColorTranslator.FromHtml("Black")));
+        @__ctrl.BackColor = System.Drawing.ColorTranslator.FromHtml("White");
+        @__ctrl.BorderColor = System.Drawing.ColorTranslator.FromHtml("Black");
         @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(2D, System.Web.UI.WebControls.UnitType.Pixel);
         @__ctrl.CssClass = "multxtpanel";

@@ -162,7 +162,7 @@ namespace ASP
         public void @__DataBinding__control147(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((System.Web.UI.IDataItemContainer)(Container)).DisplayIndex+1, System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(Container.DisplayIndex+1, System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -645,7 +645,7 @@ namespace ASP
         public void @__DataBinding__control162(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.Text = System.Convert.ToString(((System.Web.UI.IDataItemContainer)(Container)).DisplayIndex+1, System.Globalization.CultureInfo.CurrentCulture);
+            Target.Text = System.Convert.ToString(Container.DisplayIndex+1, System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -206,7 +206,7 @@ namespace ASP
 			@__ctrl = new GridView();
 			this.GridView9 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "GridView9";
 			@__ctrl.AutoGenerateColumns = false;
 			@__ctrl.GridLines = GridLines.Both;
@@ -220,7 +220,7 @@ namespace ASP
 			@__ctrl = new Button();
 			this.btn_add_others = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "btn_add_others";
 			@__ctrl.Visible = false;
 			@__ctrl.CssClass = "btn1 textbox textbox1";
@@ -234,7 +234,7 @@ namespace ASP
 			@__ctrl = new Label();
 			this.lbl_poupcollege = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "lbl_poupcollege";
 			@__ctrl.Text = "College";
 			return @__ctrl;
@@ -246,7 +246,7 @@ namespace ASP
 			@__ctrl = new DropDownList();
 			this.ddl_poupcollege = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "ddl_poupcollege";
 			@__ctrl.CssClass = "ddlheight4 textbox textbox1";
 			return @__ctrl;
@@ -258,7 +258,7 @@ namespace ASP
 			@__ctrl = new Label();
 			this.lbl_poupdept = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "lbl_poupdept";
 			@__ctrl.Text = "Department";
 			return @__ctrl;
@@ -270,7 +270,7 @@ namespace ASP
 			@__ctrl = new TextBox();
 			this.txt_staff_dept11 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_staff_dept11";
 			@__ctrl.CssClass = "textbox txtheight2";
 			@__ctrl.ReadOnly = true;
@@ -284,7 +284,7 @@ namespace ASP
 			CheckBox @__ctrl;
 			@__ctrl = new CheckBox();
 			this.cb_staff_dept11 = @__ctrl;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "cb_staff_dept11";
 			@__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
 			@__ctrl.Text = "Select All";
@@ -298,7 +298,7 @@ namespace ASP
 			CheckBoxList @__ctrl;
 			@__ctrl = new CheckBoxList();
 			this.cbl_staff_dept11 = @__ctrl;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "cbl_staff_dept11";
 			@__ctrl.AutoPostBack = true;
 			@__ctrl.SelectedIndexChanged += new EventHandler(this.cbl_staff_dept11_SelectedIndexChanged);
@@ -311,7 +311,7 @@ namespace ASP
 			@__ctrl = new Panel();
 			this.panel7 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "panel7";
 			@__ctrl.CssClass = "multxtpanel multxtpanleheight";
 			IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
@@ -333,7 +333,7 @@ namespace ASP
 			@__ctrl = new AjaxControlToolkit.PopupControlExtender();
 			this.PopupControlExtender12 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "PopupControlExtender12";
 			@__ctrl.TargetControlID = "txt_staff_dept11";
 			@__ctrl.PopupControlID = "panel7";
@@ -376,7 +376,7 @@ namespace ASP
 			@__ctrl = new Label();
 			this.lbl_popupstafftype = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "lbl_popupstafftype";
 			@__ctrl.Text = "Staff Type";
 			return @__ctrl;
@@ -388,7 +388,7 @@ namespace ASP
 			@__ctrl = new TextBox();
 			this.txt_staff_type11 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_staff_type11";
 			@__ctrl.CssClass = "textbox txtheight2";
 			@__ctrl.ReadOnly = true;
@@ -402,7 +402,7 @@ namespace ASP
 			CheckBox @__ctrl;
 			@__ctrl = new CheckBox();
 			this.cb_staff_type111 = @__ctrl;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "cb_staff_type111";
 			@__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
 			@__ctrl.Text = "Select All";
@@ -416,7 +416,7 @@ namespace ASP
 			CheckBoxList @__ctrl;
 			@__ctrl = new CheckBoxList();
 			this.cbl_staff_type111 = @__ctrl;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "cbl_staff_type111";
 			@__ctrl.AutoPostBack = true;
 			@__ctrl.SelectedIndexChanged += new EventHandler(this.cb_staff_type111_SelectedIndexChanged);
@@ -429,7 +429,7 @@ namespace ASP
 			@__ctrl = new Panel();
 			this.panel8 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "panel8";
 			@__ctrl.CssClass = "multxtpanel multxtpanleheight";
 			IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
@@ -451,7 +451,7 @@ namespace ASP
 			@__ctrl = new AjaxControlToolkit.PopupControlExtender();
 			this.PopupControlExtender16 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "PopupControlExtender16";
 			@__ctrl.TargetControlID = "txt_staff_type11";
 			@__ctrl.PopupControlID = "panel8";
@@ -494,7 +494,7 @@ namespace ASP
 			@__ctrl = new Label();
 			this.lbl_popdesign = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "lbl_popdesign";
 			@__ctrl.Text = "Designation";
 			return @__ctrl;
@@ -506,7 +506,7 @@ namespace ASP
 			@__ctrl = new TextBox();
 			this.txt_staff_desg111 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "txt_staff_desg111";
 			@__ctrl.CssClass = "textbox txtheight2";
 			@__ctrl.ReadOnly = true;
@@ -520,7 +520,7 @@ namespace ASP
 			CheckBox @__ctrl;
 			@__ctrl = new CheckBox();
 			this.cb_staff_desn11 = @__ctrl;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "cb_staff_desn11";
 			@__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
 			@__ctrl.Text = "Select All";
@@ -534,7 +534,7 @@ namespace ASP
 			CheckBoxList @__ctrl;
 			@__ctrl = new CheckBoxList();
 			this.cbl_staff_desn11 = @__ctrl;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "cbl_staff_desn11";
 			@__ctrl.AutoPostBack = true;
 			@__ctrl.SelectedIndexChanged += new EventHandler(this.cbl_staff_desn11_SelectedIndexChanged);
@@ -547,7 +547,7 @@ namespace ASP
 			@__ctrl = new Panel();
 			this.panel10 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "panel10";
 			@__ctrl.CssClass = "multxtpanel multxtpanleheight";
 			IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));
@@ -569,7 +569,7 @@ namespace ASP
 			@__ctrl = new AjaxControlToolkit.PopupControlExtender();
 			this.PopupControlExtender17 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "PopupControlExtender17";
 			@__ctrl.TargetControlID = "txt_staff_desg111";
 			@__ctrl.PopupControlID = "panel10";
@@ -612,7 +612,7 @@ namespace ASP
 			@__ctrl = new Button();
 			this.btn_staff_go11 = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "btn_staff_go11";
 			@__ctrl.CssClass = "btn1 textbox textbox1";
 			@__ctrl.Text = "Go";
@@ -626,7 +626,7 @@ namespace ASP
 			@__ctrl = new Label();
 			this.lbl_popstaffby = @__ctrl;
 			@__ctrl.TemplateControl = this;
-			@__ctrl.ApplyStyleSheetSkin(((Page)(this)));
+			@__ctrl.ApplyStyleSheetSkin(this);
 			@__ctrl.ID = "lbl_popstaffby";
 			@__ctrl.Text = "Staff By";
 			@__ctrl.Visible = false;

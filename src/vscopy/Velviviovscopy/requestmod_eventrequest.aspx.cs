@@ -1544,10 +1544,7 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "FileUpload1";
         __ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo __ctrl__1 = __ctrl.Font;
-        string[] __ctrl__2 = new string[1];
-        __ctrl__2[0] = "Book Antiqua";
-        __ctrl__1.Names = __ctrl__2;
+        __ctrl.Font.Names = new string[] { "Book Antiqua" };
         __ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
 
         #endregion
@@ -1611,12 +1608,12 @@ public partial class requestmod_eventrequest_aspx : EventRequest, System.Web.IHt
 
     public void __DataBinding__control462(object sender, System.EventArgs e)
     {
-        System.Web.UI.WebControls.Label Container;
-        Container = ((System.Web.UI.WebControls.Label)(sender));
+        System.Web.UI.WebControls.Label target;
+        target = ((System.Web.UI.WebControls.Label)(sender));
 
         System.Web.UI.IDataItemContainer BindingContainer;
-        BindingContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-        Container.Text = System.Convert.ToString((BindingContainer.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
+        BindingContainer = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+        target.Text = System.Convert.ToString((BindingContainer.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
     }
 
     [System.Diagnostics.DebuggerNonUserCode]

@@ -227,9 +227,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "fileupload";
             @__ctrl.Font.Bold = true;
-            string[] __stringArray1 = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            @__ctrl.Font.Names = __stringArray1;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -786,9 +785,8 @@ namespace ASP {
             this.cb_branch1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cb_branch1";
-            string[] __stringArray1 = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            @__ctrl.Font.Names = __stringArray1;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
